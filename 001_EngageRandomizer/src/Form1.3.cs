@@ -1,5 +1,4 @@
 #pragma warning disable CA1416
-using RTLD;
 using System;
 using System.IO;
 using System.Xml;
@@ -447,6 +446,101 @@ namespace Engage_Randomizer {
             }
         }
 
+        //--------------------------Settings--------------------------
+        /// <summary>
+        /// One line of "name=value" pairs joined by ';': every CheckBox, RadioButton and
+        /// NumericUpDown by its control name, and the checked items of both lists by their text,
+        /// each escaped and joined by '|'. Escaping keeps ';', '|', '=' and '>' out of the values.
+        /// </summary>
+        private string SaveSettings() {
+            List<string> settings = new List<string>();
+            foreach (Control c in SettingControls(this)) {
+                string value;
+                if (c is CheckBox box)
+                    value = box.Checked ? "1" : "0";
+                else if (c is RadioButton radio)
+                    value = radio.Checked ? "1" : "0";
+                else if (c is NumericUpDown numeric)
+                    value = numeric.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                else {
+                    List<string> items = new List<string>();
+                    foreach (object item in ((CheckedListBox)c).CheckedItems)
+                        items.Add(Uri.EscapeDataString(item.ToString()));
+                    value = string.Join("|", items);
+                }
+                settings.Add(c.Name + "=" + value);
+            }
+            return string.Join(";", settings);
+        }
+
+        private List<Control> SettingControls(Control parent) {
+            List<Control> found = new List<Control>();
+            foreach (Control c in parent.Controls) {
+                if (c is CheckBox || c is RadioButton || c is NumericUpDown || c is CheckedListBox)
+                    found.Add(c);
+                else
+                    found.AddRange(SettingControls(c));
+            }
+            return found;
+        }
+
+        /// <summary>
+        /// Sets the controls from a SaveSettings line and returns false when one or more settings
+        /// could not be set. Text with a part that is not "name=value" throws FormatException.
+        /// The line is applied twice, so a box clamped or cleared by a handler while its partner
+        /// still held the old value ends with its saved value.
+        /// </summary>
+        private bool LoadSettings(string settingString) {
+            string[] pairs = settingString.Trim().Split(';');
+            foreach (string pair in pairs)
+                if (pair.IndexOf('=') < 1)
+                    throw new FormatException("Not a settings line: " + pair);
+
+            bool allSet = true;
+            for (int pass = 0; pass < 2; pass++) {
+                allSet = true;
+                foreach (string pair in pairs) {
+                    string name = pair.Substring(0, pair.IndexOf('='));
+                    string value = pair.Substring(pair.IndexOf('=') + 1);
+                    Control[] found = Controls.Find(name, true);
+                    try {
+                        allSet &= found.Length == 1 && SetSetting(found[0], value);
+                    }
+                    catch (Exception ex) when (ex is FormatException || ex is ArgumentException || ex is OverflowException) {
+                        allSet = false;
+                    }
+                }
+            }
+            return allSet;
+        }
+
+        private bool SetSetting(Control c, string value) {
+            if ((c is CheckBox || c is RadioButton) && value != "1" && value != "0")
+                return false;
+            if (c is CheckBox box)
+                box.Checked = value == "1";
+            else if (c is RadioButton radio)
+                radio.Checked = value == "1";
+            else if (c is NumericUpDown numeric)
+                numeric.Value = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
+            else if (c is CheckedListBox list) {
+                for (int i = 0; i < list.Items.Count; i++)
+                    list.SetItemChecked(i, false);
+                bool allFound = true;
+                foreach (string item in value.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries)) {
+                    int index = list.Items.IndexOf(Uri.UnescapeDataString(item));
+                    if (index == -1)
+                        allFound = false;
+                    else
+                        list.SetItemChecked(index, true);
+                }
+                return allFound;
+            }
+            else
+                return false;
+            return true;
+        }
+
         //--------------------------Menu Button Controls--------------------------
         private void loadSettingsToolStripMenuItem_Click(object sender, EventArgs e) {
             openFD.Title = $"Load Randomization Settings";
@@ -873,6 +967,61 @@ namespace Engage_Randomizer {
 
         private void cbxGrowthShuffle_Class_CheckedChanged(object sender, EventArgs e) {
             if (cbxGrowthShuffle_Class.Checked) cbxGrowthRand_Class.Checked = false;
+        }
+
+        private void cbxGrowthCap_Class_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbxGrowthCap_Class.Checked)
+            {
+                // Limits each minimum-growth spinner to the current cap value. Changing the cap
+                // later does not update these limits until the box is toggled again.
+                numericHPclass.Maximum = numericGrowthCap_Class.Value;
+                numericAtkClass.Maximum = numericGrowthCap_Class.Value;
+                numericMagClass.Maximum = numericGrowthCap_Class.Value;
+                numericSklClass.Maximum = numericGrowthCap_Class.Value;
+                numericSpdClass.Maximum = numericGrowthCap_Class.Value;
+                numericLckClass.Maximum = numericGrowthCap_Class.Value;
+                numericDefClass.Maximum = numericGrowthCap_Class.Value;
+                numericResClass.Maximum = numericGrowthCap_Class.Value;
+            }
+            else
+            {
+                // 255 matches the designer maximum of these spinners.
+                numericHPclass.Maximum = 255;
+                numericAtkClass.Maximum = 255;
+                numericMagClass.Maximum = 255;
+                numericSklClass.Maximum = 255;
+                numericSpdClass.Maximum = 255;
+                numericLckClass.Maximum = 255;
+                numericDefClass.Maximum = 255;
+                numericResClass.Maximum = 255;
+            }
+        }
+
+        private void cbxGrowthCap_Char_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbxGrowthCap_Char.Checked)
+            {
+                numericHP.Maximum = numericGrowthCap_Char.Value;
+                numericATK.Maximum = numericGrowthCap_Char.Value;
+                numericMAG.Maximum = numericGrowthCap_Char.Value;
+                numericSKL.Maximum = numericGrowthCap_Char.Value;
+                numericSPD.Maximum = numericGrowthCap_Char.Value;
+                numericDEF.Maximum = numericGrowthCap_Char.Value;
+                numericRES.Maximum = numericGrowthCap_Char.Value;
+                numericLCK.Maximum = numericGrowthCap_Char.Value;
+            }
+            else
+            {
+                numericHP.Maximum = 255;
+                numericATK.Maximum = 255;
+                numericMAG.Maximum = 255;
+                numericSKL.Maximum = 255;
+                numericSPD.Maximum = 255;
+                numericDEF.Maximum = 255;
+                numericRES.Maximum = 255;
+                numericLCK.Maximum = 255;
+            }
         }
     }
 }

@@ -3,6 +3,24 @@ namespace Engage_Randomizer
     partial class Form1
     {
         /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
         /// Method for building components.
         /// </summary>
         private void InitializeComponent()
@@ -2847,5 +2865,216 @@ namespace Engage_Randomizer
             ResumeLayout(false);
             PerformLayout();
         }
+
+        private System.Windows.Forms.Button btnRandomize;
+        private System.Windows.Forms.TextBox txtMain;
+        private System.Windows.Forms.CheckBox cbxRandClasses;
+        private System.Windows.Forms.CheckBox cbxUniqueClasses;
+        private System.Windows.Forms.CheckBox cbxOneDancer;
+        private System.Windows.Forms.CheckedListBox listboxSkipClass;
+        private System.Windows.Forms.CheckBox cbxShuffleClasses;
+        private System.Windows.Forms.ToolTip TooltipDescriptions;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.CheckBox cbxDLC;
+        private System.Windows.Forms.CheckBox cbxRandProf;
+        private System.Windows.Forms.CheckBox cbxClassProf;
+        private System.Windows.Forms.GroupBox gboxRandClass;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabCharacter;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.NumericUpDown numericBaseRand_Char;
+        private System.Windows.Forms.CheckBox cbxRandBases_Char;
+        private System.Windows.Forms.CheckBox cbxShuffleBases_Char;
+        private System.Windows.Forms.NumericUpDown numericBaseShuffle_Char;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Panel panelGrowths_Char;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.CheckBox cbxGrowthCap_Char;
+        private System.Windows.Forms.NumericUpDown numericGrowthDev_Char;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.NumericUpDown numericGrowthCap_Char;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.NumericUpDown numericRES;
+        private System.Windows.Forms.NumericUpDown numericSKL;
+        private System.Windows.Forms.NumericUpDown numericMAG;
+        private System.Windows.Forms.NumericUpDown numericDEF;
+        private System.Windows.Forms.NumericUpDown numericLCK;
+        private System.Windows.Forms.NumericUpDown numericATK;
+        private System.Windows.Forms.NumericUpDown numericSPD;
+        private System.Windows.Forms.NumericUpDown numericHP;
+        private System.Windows.Forms.NumericUpDown numericGrowthShuffle_Char;
+        private System.Windows.Forms.CheckBox cbxGrowthShuffle_Char;
+        private System.Windows.Forms.CheckBox cbxGrowthRand_Char;
+        private System.Windows.Forms.CheckBox cbxStrMag_Char;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private System.Windows.Forms.CheckBox cbxChar_StatCaps;
+        private System.Windows.Forms.TabPage tabClass;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.NumericUpDown numericBaseRand_Class;
+        private System.Windows.Forms.CheckBox cbxRandBases_Class;
+        private System.Windows.Forms.CheckBox cbxShuffleBases_Class;
+        private System.Windows.Forms.NumericUpDown numericBaseShuffle_Class;
+        private System.Windows.Forms.CheckBox cbxStrMag_Class;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private System.Windows.Forms.Panel panelGrowths_Class;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.CheckBox cbxGrowthCap_Class;
+        private System.Windows.Forms.NumericUpDown numericGrowthDev_Class;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.NumericUpDown numericGrowthCap_Class;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.NumericUpDown numericResClass;
+        private System.Windows.Forms.NumericUpDown numericSklClass;
+        private System.Windows.Forms.NumericUpDown numericMagClass;
+        private System.Windows.Forms.NumericUpDown numericDefClass;
+        private System.Windows.Forms.NumericUpDown numericLckClass;
+        private System.Windows.Forms.NumericUpDown numericAtkClass;
+        private System.Windows.Forms.NumericUpDown numericSpdClass;
+        private System.Windows.Forms.NumericUpDown numericHPclass;
+        private System.Windows.Forms.NumericUpDown numericGrowthShuffle_Class;
+        private System.Windows.Forms.CheckBox cbxGrowthShuffle_Class;
+        private System.Windows.Forms.CheckBox cbxGrowthRand_Class;
+        private System.Windows.Forms.TabPage tabWeapon;
+        private System.Windows.Forms.CheckBox cbxInfiniteStaff;
+        private System.Windows.Forms.CheckBox cbxRandWeap;
+        private System.Windows.Forms.Panel panelWeap;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.NumericUpDown numericDDGmax;
+        private System.Windows.Forms.NumericUpDown numericAVOmax;
+        private System.Windows.Forms.NumericUpDown numericWTmax;
+        private System.Windows.Forms.NumericUpDown numericCRTmax;
+        private System.Windows.Forms.NumericUpDown numericACCmax;
+        private System.Windows.Forms.NumericUpDown numericMTmax;
+        private System.Windows.Forms.NumericUpDown numericDDGdev;
+        private System.Windows.Forms.NumericUpDown numericAVOdev;
+        private System.Windows.Forms.NumericUpDown numericDDGmin;
+        private System.Windows.Forms.NumericUpDown numericAVOmin;
+        private System.Windows.Forms.NumericUpDown numericWTdev;
+        private System.Windows.Forms.NumericUpDown numericWTmin;
+        private System.Windows.Forms.NumericUpDown numericCRTdev;
+        private System.Windows.Forms.NumericUpDown numericCRTmin;
+        private System.Windows.Forms.NumericUpDown numericACCdev;
+        private System.Windows.Forms.NumericUpDown numericACCmin;
+        private System.Windows.Forms.NumericUpDown numericMTdev;
+        private System.Windows.Forms.NumericUpDown numericMTmin;
+        private System.Windows.Forms.CheckBox cbxPersonalWeaps;
+        private System.Windows.Forms.TabPage tabEmblem;
+        private System.Windows.Forms.CheckBox cbxEngraveMultiple5;
+        private System.Windows.Forms.CheckBox cbxEngageAtkSwap;
+        private System.Windows.Forms.CheckBox cbxEngraveRand;
+        private System.Windows.Forms.Panel panelEngrave;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.NumericUpDown numEngraveDDGmax;
+        private System.Windows.Forms.NumericUpDown numEngraveAVOmax;
+        private System.Windows.Forms.NumericUpDown numEngraveWTmax;
+        private System.Windows.Forms.NumericUpDown numEngraveCRITmax;
+        private System.Windows.Forms.NumericUpDown numEngraveHITmax;
+        private System.Windows.Forms.NumericUpDown numEngraveMTmax;
+        private System.Windows.Forms.NumericUpDown numEngraveDDGmin;
+        private System.Windows.Forms.NumericUpDown numEngraveAVOmin;
+        private System.Windows.Forms.NumericUpDown numEngraveWTmin;
+        private System.Windows.Forms.NumericUpDown numEngraveCRITmin;
+        private System.Windows.Forms.NumericUpDown numEngraveHITmin;
+        private System.Windows.Forms.NumericUpDown numEngraveMTmin;
+        private System.Windows.Forms.TabPage tabSkill;
+        private System.Windows.Forms.Button btnBlacklistSkillSort;
+        private System.Windows.Forms.CheckBox cbxSkillRepeat;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.CheckedListBox listboxBlacklistSkill;
+        private System.Windows.Forms.CheckBox cbxNoStatSkills;
+        private System.Windows.Forms.CheckBox cbxMaxUpgradeSkills;
+        private System.Windows.Forms.Panel panelEngageSkill;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.CheckBox cbxEngageskill_Enemy;
+        private System.Windows.Forms.CheckBox cbxEngageskill_All;
+        private System.Windows.Forms.CheckBox cbxEngageskill_Bond;
+        private System.Windows.Forms.CheckBox cbxEngageskill_Person;
+        private System.Windows.Forms.CheckBox cbxEngageskill_Engage;
+        private System.Windows.Forms.CheckBox cbxEngageskill_Class;
+        private System.Windows.Forms.CheckBox cbxEngageskill_Sync;
+        private System.Windows.Forms.Panel panelSyncSkill;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.CheckBox cbxSyncskill_Enemy;
+        private System.Windows.Forms.CheckBox cbxSyncskill_All;
+        private System.Windows.Forms.CheckBox cbxSyncskill_Bond;
+        private System.Windows.Forms.CheckBox cbxSyncskill_Person;
+        private System.Windows.Forms.CheckBox cbxSyncskill_Engage;
+        private System.Windows.Forms.CheckBox cbxSyncskill_Class;
+        private System.Windows.Forms.CheckBox cbxSyncskill_Sync;
+        private System.Windows.Forms.CheckBox cbxEngageSkillRand;
+        private System.Windows.Forms.Panel panelClassSkill;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.CheckBox cbxClassskill_Enemy;
+        private System.Windows.Forms.CheckBox cbxClassskill_All;
+        private System.Windows.Forms.CheckBox cbxClassskill_Bond;
+        private System.Windows.Forms.CheckBox cbxClassskill_Person;
+        private System.Windows.Forms.CheckBox cbxClassskill_Engage;
+        private System.Windows.Forms.CheckBox cbxClassskill_Class;
+        private System.Windows.Forms.CheckBox cbxClassskill_Sync;
+        private System.Windows.Forms.CheckBox cbxSyncSkillRand;
+        private System.Windows.Forms.Panel panelPersonalSkill;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.CheckBox cbxPersonskill_Enemy;
+        private System.Windows.Forms.CheckBox cbxPersonskill_All;
+        private System.Windows.Forms.CheckBox cbxPersonskill_Bond;
+        private System.Windows.Forms.CheckBox cbxPersonskill_Person;
+        private System.Windows.Forms.CheckBox cbxPersonskill_Engage;
+        private System.Windows.Forms.CheckBox cbxPersonskill_Class;
+        private System.Windows.Forms.CheckBox cbxPersonskill_Sync;
+        private System.Windows.Forms.CheckBox cbxClassSkillRand;
+        private System.Windows.Forms.CheckBox cbxPersonSkillRand;
+        private System.Windows.Forms.TabPage tabEnemy;
+        private System.Windows.Forms.Panel panelRevival;
+        private System.Windows.Forms.CheckBox cbxNoRevivalEarly;
+        private System.Windows.Forms.NumericUpDown numericRevivalPercent;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.RadioButton radioRevivalMap;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.RadioButton radioRevivalUnit;
+        private System.Windows.Forms.NumericUpDown numericRevivalMin;
+        private System.Windows.Forms.NumericUpDown numericRevivalMax;
+        private System.Windows.Forms.CheckBox cbxRevivalStones;
+        private System.Windows.Forms.NumericUpDown numericSeed;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.SaveFileDialog saveFD;
+        private System.Windows.Forms.OpenFileDialog openFD;
+        private System.Windows.Forms.MenuStrip menu;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem loadSettingsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem saveSettingsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem discordToolStripMenuItem;
     }
 }

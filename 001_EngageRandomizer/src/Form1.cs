@@ -10,6 +10,172 @@ namespace Engage_Randomizer
 {
     public partial class Form1 : Form
     {
+        /// <summary>
+        /// Working directory at start-up. Every asset, input and output path is built from it, so
+        /// the tool must be started from its own folder.
+        /// </summary>
+        private string thisFile;
+        private string assets;
+
+        private XmlDocument personXML;
+        private XmlDocument jobXML;
+        private XmlDocument itemXML;
+        private XmlDocument emblemXML;
+
+        private XmlNode[] allPersons;
+        private XmlNode[] allJobs;
+        private XmlNode[] allItems;
+        private XmlNode[] allEmblems;
+
+        private Character[] characters;
+        private Character[] refreshcharacters;
+        private Job[] classes;
+        private Job[] refreshclasses;
+        private Weapon[] weapons;
+        private Weapon[] refreshweapons;
+        private Emblem[] emblems;
+        private Emblem[] refreshemblems;
+        private Skill[] skills;
+        private Skill[] refreshskills;
+
+        private List<string> selectedSkills;
+        private string[] skillRestrictions;
+        private List<string> blacklistskillorder;
+        private List<string> blacklistskillalpha;
+        private string settingstring;
+
+        private Random random;
+
+        private bool classeschanged = false;
+
+        private string[] weapontypes = { "Sword", "Lance", "Axe", "Bow", "Dagger", "Magic", "Rod", "Fist" };
+
+        public Form1()
+        {
+            InitializeComponent();
+            txtMain.Text = "Initializing...";
+            // Lets the status text paint before the blocking file loads in Initialize.
+            System.Windows.Forms.Application.DoEvents();
+            Initialize();
+
+            // These hold the arrays loaded at start-up. Each run copies them back into the working
+            // fields, and RemoveDLC then shrinks the working arrays without changing these.
+            refreshcharacters = characters;
+            refreshclasses = classes;
+            refreshweapons = weapons;
+            refreshemblems = emblems;
+            refreshskills = skills;
+
+            txtMain.Text = "Welcome to LorraDor's FE Engage Randomizer. Please select desired settings, then click \"Randomize\"";
+            System.Windows.Forms.Application.DoEvents();
+        }
+
+        private void Initialize()
+        {
+            random = new Random();
+
+            thisFile = Directory.GetCurrentDirectory();
+            assets = thisFile + @"\assets";
+
+            LoadFromAssets();
+            InitializeFront();
+            InitializeToolTips();
+        }
+
+        private void LoadFromAssets()
+        {
+            XmlDocument charDocument = new XmlDocument();
+            charDocument.Load(assets + @"\CharacterData.xml");
+
+            XmlDocument jobDocument = new XmlDocument();
+            jobDocument.Load(assets + @"\ClassData.xml");
+
+            XmlDocument weapDocument = new XmlDocument();
+            weapDocument.Load(assets + @"\WeapData.xml");
+
+            XmlDocument emblemDocument = new XmlDocument();
+            emblemDocument.Load(assets + @"\EmblemData.xml");
+
+            XmlDocument skillDocument = new XmlDocument();
+            skillDocument.Load(assets + @"\SkillData.xml");
+
+            // Each asset document is read as root element, then its first child, then that child's
+            // second child, which holds one node per entry.
+            XmlNode listPointer = charDocument.FirstChild.FirstChild.ChildNodes[1];
+            characters = new Character[listPointer.ChildNodes.Count];
+            for (int i = 0; i < characters.Length; i++)
+            {
+                characters[i] = new Character(listPointer.ChildNodes[i]);
+            }
+
+            listPointer = jobDocument.FirstChild.FirstChild.ChildNodes[1];
+            classes = new Job[listPointer.ChildNodes.Count];
+            for (int i = 0; i < classes.Length; i++)
+            {
+                classes[i] = new Job(listPointer.ChildNodes[i]);
+            }
+
+            listPointer = weapDocument.FirstChild.FirstChild.ChildNodes[1];
+            weapons = new Weapon[listPointer.ChildNodes.Count];
+            for (int i = 0; i < weapons.Length; i++)
+            {
+                weapons[i] = new Weapon(listPointer.ChildNodes[i]);
+            }
+
+            listPointer = emblemDocument.FirstChild.FirstChild.ChildNodes[1];
+            emblems = new Emblem[listPointer.ChildNodes.Count];
+            for (int i = 0; i < emblems.Length; i++)
+            {
+                emblems[i] = new Emblem(listPointer.ChildNodes[i]);
+            }
+
+            listPointer = skillDocument.FirstChild.FirstChild.ChildNodes[1];
+            skills = new Skill[listPointer.ChildNodes.Count];
+            for (int i = 0; i < skills.Length; i++)
+            {
+                skills[i] = new Skill(listPointer.ChildNodes[i]);
+            }
+        }
+
+        private void InitializeFront()
+        {
+            listboxSkipClass.Items.Clear();
+            for (int i = 0; i < characters.Length; i++)
+                listboxSkipClass.Items.Add(characters[i].Name);
+
+            // The blacklist starts in list order; btnBlacklistSkillSort swaps it with the
+            // alphabetical copy.
+            listboxBlacklistSkill.Items.Clear();
+            blacklistskillorder = new List<string>();
+            for (int i = 0; i < skills.Length; i++)
+            {
+                listboxBlacklistSkill.Items.Add(skills[i].Name);
+                blacklistskillorder.Add(skills[i].Name);
+            }
+            blacklistskillalpha = new List<string>(blacklistskillorder);
+            blacklistskillalpha.Sort();
+        }
+
+        private void InitializeToolTips()
+        {
+            TooltipDescriptions.SetToolTip(cbxDLC, "Select this to add DLC characters, classes, and items into consideration; without it, they will not be changed or selected.");
+            TooltipDescriptions.SetToolTip(cbxOneDancer, "Guarantees exactly one character to be randomized into the dancer class.");
+            TooltipDescriptions.SetToolTip(cbxClassProf, "Changes innate proficiency to match a character's new class.");
+            TooltipDescriptions.SetToolTip(cbxRandProf, "Randomly changes innate proficiency; sub-proficiencies will still match a character's class.");
+            TooltipDescriptions.SetToolTip(cbxRandClasses, "Randomizes the starting class of each playable character. Characters can be selected to remain unchanged.");
+            TooltipDescriptions.SetToolTip(cbxShuffleClasses, "[NOT ENABLED IN THIS VERSION] Changes the starting class of each playable character, while keeping the total number of each class the same as the vanilla game.");
+            TooltipDescriptions.SetToolTip(cbxUniqueClasses, "Allows units to change into other character's unique classes. Requires the 'Dragon + Exclusive Classes for Everyone 2.0.0' mod.");
+            TooltipDescriptions.SetToolTip(listboxSkipClass, "Check units in this list to keep them as their vanilla class.");
+            TooltipDescriptions.SetToolTip(cbxGrowthRand_Char, "Randomizes characters' individual growths to be within the range of original +/- selected deviation, limited by selected minimums.");
+            TooltipDescriptions.SetToolTip(cbxGrowthShuffle_Char, "Adds up total growths and redistributes randomly to each stat.");
+            TooltipDescriptions.SetToolTip(cbxGrowthCap_Char, "Sets maximum growth rate for random growths.");
+            TooltipDescriptions.SetToolTip(numericGrowthDev_Char, "Sets range of random growths; example, if set to 10%, an original growth rate of 15% would be randomized to any value between 5-25%, inclusive.");
+            TooltipDescriptions.SetToolTip(cbxRandBases_Char, "Randomizes characters' base stats to be within the range of original +/- selected deviation.");
+            TooltipDescriptions.SetToolTip(cbxShuffleBases_Char, "Adds up total base stats and redistributes randomly to each stat.");
+            TooltipDescriptions.SetToolTip(cbxChar_StatCaps, "Randomizes characters' stat cap additions to each be a value between -3 and 3, inclusive.");
+            TooltipDescriptions.SetToolTip(cbxStrMag_Char, "Guarantees the higher of a characters' STR/MAG growths and bases to reflect their class.");
+        }
+
         private void Randomize_btnclick(object sender, EventArgs e)
         {
             // Change Text for Main Label

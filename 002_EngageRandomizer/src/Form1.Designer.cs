@@ -2,24 +2,6 @@ namespace Engage_Randomizer
 {
     partial class Form1
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         /// <summary>
@@ -1154,87 +1136,5 @@ namespace Engage_Randomizer
 
         #endregion
 
-        private System.Windows.Forms.Button btnRandomize;
-        private System.Windows.Forms.TextBox txtMain;
-        private System.Windows.Forms.CheckBox cbxRandClasses;
-        private System.Windows.Forms.CheckBox cbxUniqueClasses;
-        private System.Windows.Forms.CheckBox cbxOneDancer;
-        private System.Windows.Forms.CheckedListBox listboxSkipClass;
-        private System.Windows.Forms.CheckBox cbxShuffleClasses;
-        private System.Windows.Forms.ToolTip TooltipDescriptions;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.CheckBox cbxDLC;
-        private System.Windows.Forms.CheckBox cbxRandProf;
-        private System.Windows.Forms.CheckBox cbxClassProf;
-        private System.Windows.Forms.GroupBox gboxRandClass;
-        private System.Windows.Forms.TabControl tabControl1;
-        private System.Windows.Forms.TabPage tabCharacter;
-        private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.NumericUpDown numericBaseRand_Char;
-        private System.Windows.Forms.CheckBox cbxRandBases_Char;
-        private System.Windows.Forms.CheckBox cbxShuffleBases_Char;
-        private System.Windows.Forms.NumericUpDown numericBaseShuffle_Char;
-        private System.Windows.Forms.GroupBox groupBox2;
-        private System.Windows.Forms.Panel panelGrowths_Char;
-        private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.CheckBox cbxGrowthCap_Char;
-        private System.Windows.Forms.NumericUpDown numericGrowthDev_Char;
-        private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.NumericUpDown numericGrowthCap_Char;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.NumericUpDown numericRES;
-        private System.Windows.Forms.NumericUpDown numericSKL;
-        private System.Windows.Forms.NumericUpDown numericMAG;
-        private System.Windows.Forms.NumericUpDown numericDEF;
-        private System.Windows.Forms.NumericUpDown numericLCK;
-        private System.Windows.Forms.NumericUpDown numericATK;
-        private System.Windows.Forms.NumericUpDown numericSPD;
-        private System.Windows.Forms.NumericUpDown numericHP;
-        private System.Windows.Forms.NumericUpDown numericGrowthShuffle_Char;
-        private System.Windows.Forms.CheckBox cbxGrowthShuffle_Char;
-        private System.Windows.Forms.CheckBox cbxGrowthRand_Char;
-        private System.Windows.Forms.CheckBox cbxStrMag_Char;
-        private System.Windows.Forms.GroupBox groupBox4;
-        private System.Windows.Forms.CheckBox cbxChar_StatCaps;
-        private System.Windows.Forms.TabPage tabClass;
-        private System.Windows.Forms.GroupBox groupBox3;
-        private System.Windows.Forms.NumericUpDown numericBaseRand_Class;
-        private System.Windows.Forms.CheckBox cbxRandBases_Class;
-        private System.Windows.Forms.CheckBox cbxShuffleBases_Class;
-        private System.Windows.Forms.NumericUpDown numericBaseShuffle_Class;
-        private System.Windows.Forms.CheckBox cbxStrMag_Class;
-        private System.Windows.Forms.GroupBox groupBox5;
-        private System.Windows.Forms.Panel panelGrowths_Class;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.CheckBox cbxGrowthCap_Class;
-        private System.Windows.Forms.NumericUpDown numericGrowthDev_Class;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label14;
-        private System.Windows.Forms.NumericUpDown numericGrowthCap_Class;
-        private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.Label label17;
-        private System.Windows.Forms.Label label18;
-        private System.Windows.Forms.Label label19;
-        private System.Windows.Forms.Label label20;
-        private System.Windows.Forms.Label label21;
-        private System.Windows.Forms.NumericUpDown numericResClass;
-        private System.Windows.Forms.NumericUpDown numericSklClass;
-        private System.Windows.Forms.NumericUpDown numericMagClass;
-        private System.Windows.Forms.NumericUpDown numericDefClass;
-        private System.Windows.Forms.NumericUpDown numericLckClass;
-        private System.Windows.Forms.NumericUpDown numericAtkClass;
-        private System.Windows.Forms.NumericUpDown numericSpdClass;
-        private System.Windows.Forms.NumericUpDown numericHPclass;
-        private System.Windows.Forms.NumericUpDown numericGrowthShuffle_Class;
-        private System.Windows.Forms.CheckBox cbxGrowthShuffle_Class;
-        private System.Windows.Forms.CheckBox cbxGrowthRand_Class;
     }
 }
