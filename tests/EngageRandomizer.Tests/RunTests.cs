@@ -1,0 +1,62 @@
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace EngageRandomizer.Tests
+{
+    public class RunTests
+    {
+        static readonly string[] Names = { "Rowan", "Brisa", "Corin", "Seadall", "Ione", "Dagny", "Orla", "Wren" };
+
+        [Fact]
+        public void DefaultRunWritesTheOutputTreeAndTheLog()
+        {
+            using (Tool tool = new Tool())
+            {
+                tool.Randomize(4242);
+
+                string output = Path.Combine(tool.Folder, Tool.GameData.Replace('\\', '/'));
+                string[] written = Directory.GetFiles(output, "*", SearchOption.AllDirectories)
+                    .Select(f => f.Substring(output.Length + 1)).OrderBy(f => f).ToArray();
+                Assert.Equal(new[] { "assettable", "dispos/d001", "dispos/m000", "dispos/m001", "dispos/m002", "dispos/m003", "dispos/m007", "dispos/m010", "god", "item", "job", "person" }
+                    .Select(f => f + ".xml.bundle"), written);
+
+                Assert.All(tool.Rows("job"), row => Assert.Equal("11", row.GetAttribute("Flag")));
+                Assert.Contains(tool.Rows("person"), row => row.GetAttribute("Pid") == "PID_AllClass_Dancer");
+                Assert.Equal(Tool.RowsOf(Tool.VanillaFile("assettable")).Length + 3, tool.Rows("assettable").Length);
+
+                string log = tool.Log;
+                Assert.Contains("<h2>Seed: 4242</h2>", log);
+                Assert.Equal(Names, Regex.Matches(log, "<div id=\"(\\w+)\" class=\"tabcontent\">").Cast<Match>().Select(m => m.Groups[1].Value));
+            }
+        }
+
+        [Fact]
+        public void ModdedBundleReplacesTheVanillaOne()
+        {
+            using (Tool tool = new Tool())
+            {
+                string modded = File.ReadAllText(Tool.VanillaFile("item")).Replace("MIID_IronSword", "MIID_ModdedSword");
+                File.WriteAllText(Path.Combine(tool.Folder, "PUT MODDED FILES HERE", "item.xml.bundle"), modded);
+
+                tool.Randomize();
+
+                Assert.Equal("MIID_ModdedSword", tool.Row("item", "Iid", "IID_IronSword").GetAttribute("Name"));
+            }
+        }
+
+        [Fact]
+        public void WithoutDlcTheDlcCharacterIsLeftOutOfTheLog()
+        {
+            using (Tool tool = new Tool())
+            {
+                tool.Get<System.Windows.Forms.CheckBox>("cbxDLC").Checked = false;
+                tool.Randomize();
+
+                Assert.DoesNotContain("id=\"Wren\"", tool.Log);
+                Assert.Contains("id=\"Rowan\"", tool.Log);
+            }
+        }
+    }
+}
