@@ -104,6 +104,9 @@ namespace Engage_Randomizer
 
             for (int i = 0; i < characters.Length; i++)
             {
+                // Skipped characters keep their vanilla class and take nothing from the pool.
+                if (charList.Contains(characters[i].Name))
+                    continue;
                 bool retry = false;
                 int ind = random.Next(copy_JIDs.Count);
                 string JID = copy_JIDs[ind];

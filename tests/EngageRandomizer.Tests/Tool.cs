@@ -65,6 +65,16 @@ namespace EngageRandomizer.Tests
             Assert.Equal("Finished!", Get<TextBox>("txtMain").Text);
         }
 
+        /// <summary>The entries of one of the tool's lists in assets/, such as "ClassData".</summary>
+        public XmlElement[] List(string name)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.Load(Path.Combine(Folder, "assets", name + ".xml"));
+            return doc.DocumentElement.FirstChild.ChildNodes[1].ChildNodes.Cast<XmlElement>().ToArray();
+        }
+
+        public static int Int(XmlElement row, string attribute) => int.Parse(row.GetAttribute(attribute));
+
         public string Log => File.ReadAllText(Path.Combine(Folder, "outputlog.htm"));
 
         public string Path_(string file) => Path.Combine(Folder, GameData.Replace('\\', '/'), file + ".xml.bundle");
