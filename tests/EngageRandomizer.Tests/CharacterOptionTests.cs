@@ -283,6 +283,9 @@ namespace EngageRandomizer.Tests
                     Assert.Equal(Stats.Sum(s => Int(vanilla, "Base." + s)) + 3, Stats.Sum(s => Int(job, "Base." + s)));
                     Assert.True(Int(job, "Base.Hp") >= Int(vanilla, "Base.Hp") / 2 && Int(job, "Base.Luck") >= Int(vanilla, "Base.Luck") / 2);
                 }
+                XmlElement fencer = tool.Row("job", "Jid", "JID_Fencer");
+                Assert.Contains("<tr><td>Fencer</td><td>" + fencer.GetAttribute("Base.Hp") + "</td><td>" + fencer.GetAttribute("Base.Str") + "</td>", tool.Log);
+                Assert.Contains("<tr><td>Fencer</td><td>" + fencer.GetAttribute("DiffGrow.Hp") + "</td><td>" + fencer.GetAttribute("DiffGrow.Str") + "</td>", tool.Log);
             }
         }
 

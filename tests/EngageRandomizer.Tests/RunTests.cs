@@ -28,6 +28,8 @@ namespace EngageRandomizer.Tests
 
                 string log = tool.Log;
                 Assert.Contains("<h2>Seed: 4242</h2>", log);
+                foreach (string table in new[] { "class", "classgrowth", "classskills", "weapon" })
+                    Assert.DoesNotContain("<h2 id=\"" + table + "\">", log);
                 Assert.Equal(Names, Regex.Matches(log, "<div id=\"(\\w+)\" class=\"tabcontent\">").Cast<Match>().Select(m => m.Groups[1].Value));
             }
         }
