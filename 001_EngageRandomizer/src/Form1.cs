@@ -197,6 +197,16 @@ namespace Engage_Randomizer
             emblems = refreshemblems;
             skills = refreshskills;
 
+            // The character objects are shared between runs, so class choices from an earlier run
+            // are cleared and each run starts from the vanilla classes.
+            foreach (Character character in characters)
+            {
+                character.JID = "";
+                character.NewClassName = "";
+                character.NewClassInt = -1;
+                character.NewWeapons.Clear();
+            }
+
             // Computed before CharacterChanges and read again by Outputlog to decide which class
             // name to print.
             classeschanged = cbxRandClasses.Checked || cbxShuffleClasses.Checked;
@@ -618,7 +628,7 @@ namespace Engage_Randomizer
                 lines.Add("<h2>" + emblem.Name + "</h2>");
 
                 // Attack
-                lines.Add("<h4>Engage Attack<h4>");
+                lines.Add("<h4>Engage Attack</h4>");
                 string skillname = SkillnameToFilename(SkillNameSearch(emblem.EngageAttack));
                 lines.Add("<img src=\"assets/Log/skills/" + skillname + ".png\" title = \"" + skillname + "\" alt=\"" + skillname + ".png\" style=\"width: 64px; height: 64px; \">");
 

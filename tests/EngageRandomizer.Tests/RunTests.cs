@@ -60,5 +60,20 @@ namespace EngageRandomizer.Tests
                 Assert.Contains("id=\"Rowan\"", tool.Log);
             }
         }
+
+        [Fact]
+        public void SecondRunStartsFromTheVanillaClasses()
+        {
+            using (Tool tool = new Tool())
+            {
+                tool.Tick("cbxRandClasses");
+                tool.Randomize(3);
+                tool.Get<System.Windows.Forms.CheckBox>("cbxRandClasses").Checked = false;
+                tool.Randomize(3);
+                foreach (System.Xml.XmlElement vanilla in Tool.RowsOf(Tool.VanillaFile("person")))
+                    Assert.Equal(vanilla.GetAttribute("Jid"), tool.Row("person", "Pid", vanilla.GetAttribute("Pid")).GetAttribute("Jid"));
+                Assert.Contains("<h4>Weapons</h4>\n\n", tool.Log);
+            }
+        }
     }
 }
