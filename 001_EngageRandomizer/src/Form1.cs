@@ -163,7 +163,7 @@ namespace Engage_Randomizer
             TooltipDescriptions.SetToolTip(cbxClassProf, "Changes innate proficiency to match a character's new class.");
             TooltipDescriptions.SetToolTip(cbxRandProf, "Randomly changes innate proficiency; sub-proficiencies will still match a character's class.");
             TooltipDescriptions.SetToolTip(cbxRandClasses, "Randomizes the starting class of each playable character. Characters can be selected to remain unchanged.");
-            TooltipDescriptions.SetToolTip(cbxShuffleClasses, "[NOT ENABLED IN THIS VERSION] Changes the starting class of each playable character, while keeping the total number of each class the same as the vanilla game.");
+            TooltipDescriptions.SetToolTip(cbxShuffleClasses, "Changes the starting class of each playable character, while keeping the total number of each class the same as the vanilla game.");
             TooltipDescriptions.SetToolTip(cbxUniqueClasses, "Allows units to change into other character's unique classes. Requires the 'Dragon + Exclusive Classes for Everyone 2.0.0' mod.");
             TooltipDescriptions.SetToolTip(listboxSkipClass, "Check units in this list to keep them as their vanilla class.");
             TooltipDescriptions.SetToolTip(cbxGrowthRand_Char, "Randomizes characters' individual growths to be within the range of original +/- selected deviation, limited by selected minimums.");
