@@ -65,7 +65,7 @@ namespace EngageRandomizer.Tests
                         }
                         if (name == "Brisa")
                         {
-                            XmlElement unit = RowsOf(tool.Path_("dispos/m001")).Single(u => u.GetAttribute("Pid") == "PID_Brisa");
+                            XmlElement unit = tool.Rows("dispos/m001").Single(u => u.GetAttribute("Pid") == "PID_Brisa");
                             Assert.Equal(weapons[given[0]].GetAttribute("IID"), unit.GetAttribute("Item1.Iid"));
                             Assert.Equal("IID_Vulnerary", unit.GetAttribute("Item2.Iid"));
                         }
@@ -298,8 +298,7 @@ namespace EngageRandomizer.Tests
                 {
                     tool.Tick("cbxRandClasses", "cbxGrowthRand_Char", "cbxRandBases_Char", "cbxChar_StatCaps", "cbxGrowthShuffle_Class");
                     tool.Randomize(seed);
-                    string output = Path.Combine(tool.Folder, GameData.Replace('\\', '/'));
-                    return Directory.GetFiles(output, "*.bundle", SearchOption.AllDirectories).OrderBy(f => f).Select(File.ReadAllText).ToArray();
+                    return Directory.GetFiles(tool.Output, "*.bundle", SearchOption.AllDirectories).OrderBy(f => f).Select(File.ReadAllText).ToArray();
                 }
             };
             string[] first = run(21);

@@ -16,9 +16,8 @@ namespace EngageRandomizer.Tests
             {
                 tool.Randomize(4242);
 
-                string output = Path.Combine(tool.Folder, Tool.GameData.Replace('\\', '/'));
-                string[] written = Directory.GetFiles(output, "*", SearchOption.AllDirectories)
-                    .Select(f => f.Substring(output.Length + 1)).OrderBy(f => f).ToArray();
+                string[] written = Directory.GetFiles(tool.Output, "*", SearchOption.AllDirectories)
+                    .Select(f => f.Substring(tool.Output.Length + 1)).OrderBy(f => f).ToArray();
                 Assert.Equal(new[] { "assettable", "dispos/d001", "dispos/m000", "dispos/m001", "dispos/m002", "dispos/m003", "dispos/m007", "dispos/m010", "god", "item", "job", "person" }
                     .Select(f => f + ".xml.bundle"), written);
 

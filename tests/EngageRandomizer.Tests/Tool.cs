@@ -16,7 +16,6 @@ namespace EngageRandomizer.Tests
     /// </summary>
     public sealed class Tool : IDisposable
     {
-        public const string GameData = @"OUTPUT\Randomizer\romfs\Data\StreamingAssets\aa\Switch\fe_assets_gamedata";
         static readonly string Repo = FindRepo(AppDomain.CurrentDomain.BaseDirectory);
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "randomizer-" + Guid.NewGuid().ToString("N"));
         public readonly Form1 Form;
@@ -77,10 +76,11 @@ namespace EngageRandomizer.Tests
 
         public string Log => File.ReadAllText(Path.Combine(Folder, "outputlog.htm"));
 
-        public string Path_(string file) => Path.Combine(Folder, GameData.Replace('\\', '/'), file + ".xml.bundle");
+        /// <summary>The folder of written bundles that SaveOutputFiles makes.</summary>
+        public string Output => Path.Combine(Folder, "OUTPUT/Randomizer/romfs/Data/StreamingAssets/aa/Switch/fe_assets_gamedata");
 
         /// <summary>The rows of a sheet of a written bundle (the stand-in bundles are XML).</summary>
-        public XmlElement[] Rows(string file, int sheet = 0) => RowsOf(Path_(file), sheet);
+        public XmlElement[] Rows(string file, int sheet = 0) => RowsOf(Path.Combine(Output, file + ".xml.bundle"), sheet);
 
         public static XmlElement[] RowsOf(string bundle, int sheet = 0)
         {

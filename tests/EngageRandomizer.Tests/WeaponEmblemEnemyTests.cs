@@ -93,7 +93,7 @@ namespace EngageRandomizer.Tests
         }
 
         static int Stoned(Tool tool, string map) =>
-            RowsOf(tool.Path_("dispos/" + map)).Zip(RowsOf(VanillaFile("dispos/" + map)), (now, before) => now.GetAttribute("HpStockCount") != before.GetAttribute("HpStockCount") ? 1 : 0).Sum();
+            tool.Rows("dispos/" + map).Zip(RowsOf(VanillaFile("dispos/" + map)), (now, before) => now.GetAttribute("HpStockCount") != before.GetAttribute("HpStockCount") ? 1 : 0).Sum();
 
         static int Candidates(string map) =>
             RowsOf(VanillaFile("dispos/" + map)).Count(u => u.GetAttribute("Force") == "1" && u.GetAttribute("HpStockCount") == "0");
