@@ -276,9 +276,6 @@ namespace Engage_Randomizer
                         if (!skip)
                             characters[i].SubProfs.Add(characters[i].UseableWeapons[j]);
                     }
-                    // A new list, not an alias, so the removals below leave UseableWeapons
-                    // unchanged.
-                    characters[i].SubProfs = new List<string>(characters[i].UseableWeapons);
                 }
                 // Removes each main proficiency from SubProfs once, so a weapon is not listed as
                 // both.
@@ -406,8 +403,8 @@ namespace Engage_Randomizer
                 string cName = characters[charIndex].NewClassName;
                 int cjobInt = FindClass(characters[charIndex].JID);
                 // Dispos must be one leading character followed by an integer; "m012" gives level
-                // 12.
-                int lvl = Convert.ToInt32(characters[charIndex].Dispos.Remove(0, 1));
+                // 12. A character with no dispos file counts as level 0.
+                int lvl = characters[charIndex].Dispos == "" ? 0 : Convert.ToInt32(characters[charIndex].Dispos.Remove(0, 1));
                 List<int> weapon_Inds = new List<int>();
                 for (int i = 0; i < weapons.Length; i++)
                 {
@@ -461,7 +458,8 @@ namespace Engage_Randomizer
                     weapon_Inds.Add(i);
                 }
                 // Draws without replacement. The first draw rerolls Rods so that slot one holds a
-                // non-staff weapon.
+                // non-staff weapon, unless every eligible weapon is a Rod.
+                bool onlyRods = weapon_Inds.All(w => weapons[w].Weaptype == "Rod");
                 for (int i = 0; i < 3; i++)
                 {
                     if (weapon_Inds.Count > 0)
@@ -470,7 +468,7 @@ namespace Engage_Randomizer
                         while (true)
                         {
                             ind = random.Next(weapon_Inds.Count);
-                            if (i == 0 && weapons[weapon_Inds[ind]].Weaptype == "Rod")
+                            if (i == 0 && !onlyRods && weapons[weapon_Inds[ind]].Weaptype == "Rod")
                                 continue;
                             break;
                         }
@@ -498,7 +496,7 @@ namespace Engage_Randomizer
                 {
                     NumericUpDown[] capArray = { numericHP, numericATK, numericSKL, numericSPD, numericLCK, numericDEF, numericMAG, numericRES };
                     int deviation = (int)numericGrowthDev_Char.Value;
-                    int cap = (int)numericGrowthCap_Char.Value;
+                    int cap = cbxGrowthCap_Char.Checked ? (int)numericGrowthCap_Char.Value : int.MaxValue;
                     for (int j = 0; j < 8; j++)
                     {
                         int minRange = growths[j] - deviation;
@@ -620,6 +618,9 @@ namespace Engage_Randomizer
                 int ogMagGrowth = characters[j].Growths[6];
                 int ogStrBase = characters[j].NBases[1];
                 int ogMagBase = characters[j].NBases[6];
+                // Hard and Lunatic bases are swapped from their own values.
+                int hardStrBase = characters[j].HBases[1], hardMagBase = characters[j].HBases[6];
+                int lunaticStrBase = characters[j].LBases[1], lunaticMagBase = characters[j].LBases[6];
 
                 // Hybrid and untyped characters are left alone. Bases are swapped along with
                 // growths, whichever base is larger. Example: a physical unit with Str growth 30
@@ -637,10 +638,10 @@ namespace Engage_Randomizer
                     characters[j].Growths[6] = ogMagGrowth;
                     characters[j].NBases[1] = ogStrBase;
                     characters[j].NBases[6] = ogMagBase;
-                    characters[j].HBases[1] = ogStrBase;
-                    characters[j].HBases[6] = ogMagBase;
-                    characters[j].LBases[1] = ogStrBase;
-                    characters[j].LBases[6] = ogMagBase;
+                    characters[j].HBases[1] = hardMagBase;
+                    characters[j].HBases[6] = hardStrBase;
+                    characters[j].LBases[1] = lunaticMagBase;
+                    characters[j].LBases[6] = lunaticStrBase;
                 }
             }
         }
@@ -666,7 +667,7 @@ namespace Engage_Randomizer
                 {
                     NumericUpDown[] capArray = { numericHPclass, numericAtkClass, numericSklClass, numericSpdClass, numericLckClass, numericDefClass, numericMagClass, numericResClass };
                     int deviation = (int)numericGrowthDev_Class.Value;
-                    int cap = (int)numericGrowthCap_Class.Value;
+                    int cap = cbxGrowthCap_Class.Checked ? (int)numericGrowthCap_Class.Value : int.MaxValue;
                     for (int j = 0; j < 8; j++)
                     {
                         int minRange = growths[j] - deviation;
@@ -753,10 +754,10 @@ namespace Engage_Randomizer
                 else
                 {
                     List<string> weapons = GetNewWeaponTypes(testjid, testClass);
-                        // Unlike the character version, Bow is not counted as physical here, so a
-                        // bow-only class stays untyped and is not swapped.
+                        // As in the character version, any physical type, Bow included, makes the
+                        // class "physical".
                         if (weapons.Contains("Sword") || weapons.Contains("Lance") || weapons.Contains("Axe")
-                            || weapons.Contains("Dagger") || weapons.Contains("Fist")) type = "physical";
+                            || weapons.Contains("Bow") || weapons.Contains("Dagger") || weapons.Contains("Fist")) type = "physical";
                         // Magic or Rod turns "physical" into "hybrid" and anything else into
                         // "magical".
                         if (weapons.Contains("Magic") || weapons.Contains("Rod")) if (type == "physical") type = "hybrid"; else type = "magical";

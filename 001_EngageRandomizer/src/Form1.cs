@@ -190,58 +190,63 @@ namespace Engage_Randomizer
             tabControl1.Enabled = false;
             cbxDLC.Enabled = false;
 
-            // Loading set arrays
-            characters = refreshcharacters;
-            classes = refreshclasses;
-            weapons = refreshweapons;
-            emblems = refreshemblems;
-            skills = refreshskills;
-
-            // The character objects are shared between runs, so class choices from an earlier run
-            // are cleared and each run starts from the vanilla classes.
-            foreach (Character character in characters)
+            try
             {
-                character.JID = "";
-                character.NewClassName = "";
-                character.NewClassInt = -1;
-                character.NewWeapons.Clear();
+                // Loading set arrays
+                characters = refreshcharacters;
+                classes = refreshclasses;
+                weapons = refreshweapons;
+                emblems = refreshemblems;
+                skills = refreshskills;
+
+                // The character objects are shared between runs, so class choices from an earlier run
+                // are cleared and each run starts from the vanilla classes.
+                foreach (Character character in characters)
+                {
+                    character.JID = "";
+                    character.NewClassName = "";
+                    character.NewClassInt = -1;
+                    character.NewWeapons.Clear();
+                }
+
+                // Computed before CharacterChanges and read again by Outputlog to decide which class
+                // name to print.
+                classeschanged = cbxRandClasses.Checked || cbxShuffleClasses.Checked;
+
+                // Unpacking .bundle files, Making Array of XML Files, duplicating them for editing
+                PreRandomizing_Setup();
+
+                // Removing DLC if checked
+                if (!cbxDLC.Checked)
+                    RemoveDLC();
+
+                // Made into functions to clean up the randomize function
+                CharacterChanges();
+                ClassChanges();
+                EmblemChanges();
+                EnemyChanges();
+                WeaponChanges();
+                SkillChanges();
+
+
+                // Post Randomize cleanup.
+                PostRandomizing_Cleanup();
+
+                // Saving the settings to be the seed path in the log file
+                settingstring = SaveSettings();
+
+                // Outputting the log file
+                Outputlog();
+
+                txtMain.Text = "Finished!";
+                Application.DoEvents();
             }
-
-            // Computed before CharacterChanges and read again by Outputlog to decide which class
-            // name to print.
-            classeschanged = cbxRandClasses.Checked || cbxShuffleClasses.Checked;
-
-            // Unpacking .bundle files, Making Array of XML Files, duplicating them for editing
-            PreRandomizing_Setup();
-
-            // Removing DLC if checked
-            if (!cbxDLC.Checked)
-                RemoveDLC();
-
-            // Made into functions to clean up the randomize function
-            CharacterChanges();
-            ClassChanges();
-            EmblemChanges();
-            EnemyChanges();
-            WeaponChanges();
-            SkillChanges();
-
-
-            // Post Randomize cleanup.
-            PostRandomizing_Cleanup();
-
-            // Saving the settings to be the seed path in the log file
-            settingstring = SaveSettings();
-
-            // Outputting the log file
-            Outputlog();
-
-            txtMain.Text = "Finished!";
-            Application.DoEvents();
-
-            // These controls are re-enabled only when every step above returns without throwing.
-            tabControl1.Enabled = true;
-            cbxDLC.Enabled = true;
+            finally
+            {
+                // The controls come back even when a step throws, so another run can be started.
+                tabControl1.Enabled = true;
+                cbxDLC.Enabled = true;
+            }
         }
 
 
@@ -824,8 +829,8 @@ namespace Engage_Randomizer
             // Job xml is a bit more complicated
             XmlDocument job = new XmlDocument();
             job.Load(assets + "\\ModFiles\\job.xml");
-            for (int i = 0; i < job.ChildNodes[1].ChildNodes[0].ChildNodes[1].ChildNodes.Count; i++)
-                job.ChildNodes[1].ChildNodes[0].ChildNodes[1].ChildNodes[i].Attributes["Flag"].Value = "11";
+            for (int i = 0; i < job.DocumentElement.ChildNodes[0].ChildNodes[1].ChildNodes.Count; i++)
+                job.DocumentElement.ChildNodes[0].ChildNodes[1].ChildNodes[i].Attributes["Flag"].Value = "11";
 
             job.Save(assets + "\\ModFiles\\job.xml");
 
@@ -938,9 +943,9 @@ namespace Engage_Randomizer
             for (int i = 0; i < emblems.Length; i++)
             {
                 int j = FindEmblem(emblems[i].GID);
-                // Emblems also read the shared second sheet of god.xml, always at ChildNodes[1].
+                // Emblems also read the shared second sheet of god.xml.
                 if (j != -1)
-                    emblems[i].Load(allEmblems[j], emblemXML.ChildNodes[1].ChildNodes[1].ChildNodes[1]);
+                    emblems[i].Load(allEmblems[j], emblemXML.DocumentElement.ChildNodes[1].ChildNodes[1]);
             }
         }
 
@@ -1039,12 +1044,9 @@ namespace Engage_Randomizer
                     int j = FindClass(classes[i].JID);
                     if (j != -1)
                     {
-                        // Unlike person.xml, job, item and god are always read at ChildNodes[1],
-                        // so those files must have a node (such as the XML declaration) before the
-                        // root.
-                        XmlNode xnode = jobXML.ChildNodes[1].FirstChild.ChildNodes[1].ChildNodes[j];
+                        XmlNode xnode = jobXML.DocumentElement.FirstChild.ChildNodes[1].ChildNodes[j];
                         XmlNode newnode = classes[i].Save(xnode);
-                        jobXML.ChildNodes[1].FirstChild.ChildNodes[1].ReplaceChild(newnode, xnode);
+                        jobXML.DocumentElement.FirstChild.ChildNodes[1].ReplaceChild(newnode, xnode);
                     }
                 }
             }
@@ -1054,9 +1056,9 @@ namespace Engage_Randomizer
                 int j = FindItem(weapons[i].IID);
                 if (j != -1)
                 {
-                    XmlNode xnode = itemXML.ChildNodes[1].FirstChild.ChildNodes[1].ChildNodes[j];
+                    XmlNode xnode = itemXML.DocumentElement.FirstChild.ChildNodes[1].ChildNodes[j];
                     XmlNode newnode = weapons[i].Save(xnode);
-                    itemXML.ChildNodes[1].FirstChild.ChildNodes[1].ReplaceChild(newnode, xnode);
+                    itemXML.DocumentElement.FirstChild.ChildNodes[1].ReplaceChild(newnode, xnode);
                 }
             }
 
@@ -1065,14 +1067,14 @@ namespace Engage_Randomizer
                 int j = FindEmblem(emblems[i].GID);
                 if (j != -1)
                 {
-                    XmlNode xnode = emblemXML.ChildNodes[1].FirstChild.ChildNodes[1].ChildNodes[j];
+                    XmlNode xnode = emblemXML.DocumentElement.FirstChild.ChildNodes[1].ChildNodes[j];
                     XmlNode newnode = emblems[i].Save(xnode);
-                    emblemXML.ChildNodes[1].FirstChild.ChildNodes[1].ReplaceChild(newnode, xnode);
+                    emblemXML.DocumentElement.FirstChild.ChildNodes[1].ReplaceChild(newnode, xnode);
 
                     // Updating our engrave bonuses
-                    xnode = emblemXML.ChildNodes[1].ChildNodes[1].ChildNodes[1];
+                    xnode = emblemXML.DocumentElement.ChildNodes[1].ChildNodes[1];
                     newnode = emblems[i].SaveLevels(xnode);
-                    emblemXML.ChildNodes[1].ChildNodes[1].ReplaceChild(newnode, xnode);
+                    emblemXML.DocumentElement.ChildNodes[1].ReplaceChild(newnode, xnode);
                 }
             }
 

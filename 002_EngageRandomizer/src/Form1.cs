@@ -16,29 +16,35 @@ namespace Engage_Randomizer
             tabControl1.Enabled = false;
             cbxDLC.Enabled = false;
 
-            // Starts each run from the start-up arrays, so the DLC filter below acts on the full
-            // list.
-            characters = refreshcharacters;
-            classes = refreshclasses;
-            weapons = refreshweapons;
+            try
+            {
+                // Starts each run from the start-up arrays, so the DLC filter below acts on the full
+                // list.
+                characters = refreshcharacters;
+                classes = refreshclasses;
+                weapons = refreshweapons;
 
-            // Set before any class change is made; CharacterChanges and Outputlog both read it.
-            classeschanged = cbxRandClasses.Checked | cbxShuffleClasses.Checked;
+                // Set before any class change is made; CharacterChanges and Outputlog both read it.
+                classeschanged = cbxRandClasses.Checked | cbxShuffleClasses.Checked;
 
-            PreRandomizing_Setup();
-            // Runs after UpdateArraysFromXmls, so DLC entries are still loaded from the game files
-            // but are then left out of every change and of the log.
-            if (!cbxDLC.Checked)
-                RemoveDLC();
+                PreRandomizing_Setup();
+                // Runs after UpdateArraysFromXmls, so DLC entries are still loaded from the game files
+                // but are then left out of every change and of the log.
+                if (!cbxDLC.Checked)
+                    RemoveDLC();
 
-            CharacterChanges();
+                CharacterChanges();
 
-            PostRandomizing_Cleanup();
-            Outputlog();
-            txtMain.Text = "Finished!";
-            System.Windows.Forms.Application.DoEvents();
-            tabControl1.Enabled = true;
-            cbxDLC.Enabled = true;
+                PostRandomizing_Cleanup();
+                Outputlog();
+                txtMain.Text = "Finished!";
+                System.Windows.Forms.Application.DoEvents();
+            }
+            finally
+            {
+                tabControl1.Enabled = true;
+                cbxDLC.Enabled = true;
+            }
         }
 
         private void PreRandomizing_Setup()
@@ -249,11 +255,10 @@ namespace Engage_Randomizer
                 if (index != -1)
                 {
                     allPersons[index] = characters[i].Save(allPersons[index]);
-                    // person.xml is reached through FirstChild, so its root must be its first
-                    // node. job.xml and item.xml are reached through ChildNodes[1], which assumes
-                    // a declaration comes before their roots.
-                    XmlNode replaceNode = personXML.FirstChild.FirstChild.ChildNodes[1].ChildNodes[index];
-                    personXML.FirstChild.FirstChild.ChildNodes[1].ReplaceChild(allPersons[index], replaceNode);
+                    // Each file is reached through its root element, with or without a
+                    // declaration before it, as LoadGameFiles reads them.
+                    XmlNode replaceNode = personXML.DocumentElement.FirstChild.ChildNodes[1].ChildNodes[index];
+                    personXML.DocumentElement.FirstChild.ChildNodes[1].ReplaceChild(allPersons[index], replaceNode);
                 }
             }
             for (int i = 0; i < classes.Length; i++)
@@ -262,8 +267,8 @@ namespace Engage_Randomizer
                 if (index != -1)
                 {
                     allJobs[index] = classes[i].Save(allJobs[index]);
-                    XmlNode replaceNode = jobXML.ChildNodes[1].FirstChild.ChildNodes[1].ChildNodes[index];
-                    jobXML.ChildNodes[1].FirstChild.ChildNodes[1].ReplaceChild(allJobs[index], replaceNode);
+                    XmlNode replaceNode = jobXML.DocumentElement.FirstChild.ChildNodes[1].ChildNodes[index];
+                    jobXML.DocumentElement.FirstChild.ChildNodes[1].ReplaceChild(allJobs[index], replaceNode);
                 }
             }
             for (int i = 0; i < weapons.Length; i++)
@@ -272,8 +277,8 @@ namespace Engage_Randomizer
                 if (index != -1)
                 {
                     allItems[index] = weapons[i].Save(allItems[index]);
-                    XmlNode replaceNode = itemXML.ChildNodes[1].FirstChild.ChildNodes[1].ChildNodes[index];
-                    itemXML.ChildNodes[1].FirstChild.ChildNodes[1].ReplaceChild(allItems[index], replaceNode);
+                    XmlNode replaceNode = itemXML.DocumentElement.FirstChild.ChildNodes[1].ChildNodes[index];
+                    itemXML.DocumentElement.FirstChild.ChildNodes[1].ReplaceChild(allItems[index], replaceNode);
                 }
             }
 
@@ -581,10 +586,6 @@ namespace Engage_Randomizer
                         if (!isttherealready)
                             characters[i].SubProfs.Add(characters[i].UseableWeapons[j]);
                     }
-                    // From here on, SubProfs and UseableWeapons are the same list object. Removals
-                    // in the loop below also change UseableWeapons, which ChangePlayerWeapons
-                    // reads later.
-                    characters[i].SubProfs = characters[i].UseableWeapons;
                 }
 
                 if (cbxRandProf.Checked || cbxClassProf.Checked || characters[i].NewClassName != "")
@@ -726,9 +727,8 @@ namespace Engage_Randomizer
                     // RES, matching growth indexes 0 to 7.
                     System.Windows.Forms.NumericUpDown[] arr = { numericHP, numericATK, numericSKL, numericSPD, numericLCK, numericDEF, numericMAG, numericRES };
                     int dev = (int)numericGrowthDev_Char.Value;
-                    // The cap applies even when its checkbox is off; the spinner's value is always
-                    // read.
-                    int cap = (int)numericGrowthCap_Char.Value;
+                    // The cap applies only while its checkbox is ticked.
+                    int cap = cbxGrowthCap_Char.Checked ? (int)numericGrowthCap_Char.Value : int.MaxValue;
                     for (int j = 0; j < 8; j++)
                     {
                         // Example: growth 15, deviation 10, minimum 10 and cap 100 give a range of
@@ -847,7 +847,7 @@ namespace Engage_Randomizer
                     // Any physical weapon type marks the class as physical. Magic or Rod then
                     // makes it hybrid, or magic if there was no physical type. A class with
                     // neither stays uncategorized and is never swapped.
-                    if (result.Contains("Sword") || result.Contains("Lance") || result.Contains("Axe") || result.Contains("Dagger") || result.Contains("Fist"))
+                    if (result.Contains("Sword") || result.Contains("Lance") || result.Contains("Axe") || result.Contains("Bow") || result.Contains("Dagger") || result.Contains("Fist"))
                         category = "physical";
                     if (result.Contains("Magic") || result.Contains("Rod"))
                         if (category == "physical")
@@ -861,6 +861,9 @@ namespace Engage_Randomizer
                 int magGrowth = characters[i].Growths[6];
                 int strBase = characters[i].NBases[1];
                 int magBase = characters[i].NBases[6];
+                // Hard and Lunatic bases are swapped from their own values.
+                int hardStrBase = characters[i].HBases[1], hardMagBase = characters[i].HBases[6];
+                int lunaticStrBase = characters[i].LBases[1], lunaticMagBase = characters[i].LBases[6];
 
                 // Swaps STR and MAG only when the class category favors the lower one. Hybrid
                 // classes keep their values.
@@ -879,10 +882,10 @@ namespace Engage_Randomizer
                     characters[i].Growths[6] = magGrowth;
                     characters[i].NBases[1] = strBase;
                     characters[i].NBases[6] = magBase;
-                    characters[i].HBases[1] = strBase;
-                    characters[i].HBases[6] = magBase;
-                    characters[i].LBases[1] = strBase;
-                    characters[i].LBases[6] = magBase;
+                    characters[i].HBases[1] = hardMagBase;
+                    characters[i].HBases[6] = hardStrBase;
+                    characters[i].LBases[1] = lunaticMagBase;
+                    characters[i].LBases[6] = lunaticStrBase;
                 }
             }
         }
@@ -912,7 +915,7 @@ namespace Engage_Randomizer
                 {
                     System.Windows.Forms.NumericUpDown[] arr = { numericHPclass, numericAtkClass, numericSklClass, numericSpdClass, numericLckClass, numericDefClass, numericMagClass, numericResClass };
                     int dev = (int)numericGrowthDev_Class.Value;
-                    int cap = (int)numericGrowthCap_Class.Value;
+                    int cap = cbxGrowthCap_Class.Checked ? (int)numericGrowthCap_Class.Value : int.MaxValue;
                     for (int j = 0; j < 8; j++)
                     {
                         int min = growths[j] - dev;

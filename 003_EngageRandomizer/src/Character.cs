@@ -133,7 +133,7 @@ namespace Engage_Randomizer
             // Bits are tested from high to low, subtracting each one found. For example, 6 first
             // matches 4 (Lance), leaving 2, which then matches Sword. The list becomes [Lance,
             // Sword], and Save writes 6 back.
-            for (int i = 8; i > 0; i--)
+            for (int i = weapontypes.Length; i > 0; i--)
             {
                 if (prof - (int)Math.Pow(2, i) >= 0)
                 {

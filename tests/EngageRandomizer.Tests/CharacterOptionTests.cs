@@ -27,6 +27,18 @@ namespace EngageRandomizer.Tests
             return usable;
         }
 
+        /// <summary>Sets attributes of one character of the copy's assets/CharacterData.xml, for Tool's prepare.</summary>
+        static Action<string> EditCharacter(string name, params string[] attributesAndValues) => folder =>
+        {
+            string path = Path.Combine(folder, "assets", "CharacterData.xml");
+            XmlDocument doc = new XmlDocument();
+            doc.Load(path);
+            XmlElement row = doc.DocumentElement.FirstChild.ChildNodes[1].ChildNodes.Cast<XmlElement>().Single(c => c.GetAttribute("Name") == name);
+            for (int i = 0; i < attributesAndValues.Length; i += 2)
+                row.SetAttribute(attributesAndValues[i], attributesAndValues[i + 1]);
+            doc.Save(path);
+        };
+
         static int Bits(IEnumerable<string> types) => types.Where(t => Types.Contains(t)).Sum(t => 2 << Array.IndexOf(Types, t));
 
         static string ClassInLog(string log, string name) => Regex.Match(log, "<h2>" + name + "</h2>\n<h4>Class</h4>\n(.*)\n").Groups[1].Value;
@@ -37,8 +49,9 @@ namespace EngageRandomizer.Tests
         [Fact]
         public void RandomClassesKeepTierAndUniqueRulesAndReplaceTheWeapons()
         {
+            // Rowan has no dispos file here: his weapons are in his Items, which need none.
             foreach (int seed in new[] { 1, 2, 3 })
-                using (Tool tool = new Tool())
+                using (Tool tool = new Tool(EditCharacter("Rowan", "Dispos", "")))
                 {
                     tool.Tick("cbxRandClasses");
                     tool.Randomize(seed);
@@ -71,6 +84,20 @@ namespace EngageRandomizer.Tests
                         }
                     }
                 }
+            // A class that can use only staves gets staves, though the first pick prefers another weapon.
+            using (Tool tool = new Tool())
+            {
+                string job = string.Join("\n", File.ReadAllLines(VanillaFile("job"))
+                    .Select(l => l.Contains("Jid=\"JID_Acolyte\"") ? l.Replace("WeaponMagic=\"1\"", "WeaponMagic=\"0\"") : l));
+                File.WriteAllText(Path.Combine(tool.Folder, "PUT MODDED FILES HERE", "job.xml.bundle"), job);
+                CheckedListBox skip = tool.Get<CheckedListBox>("listboxSkipClass");
+                for (int i = 0; i < skip.Items.Count; i++)
+                    skip.SetItemChecked(i, (string)skip.Items[i] != "Corin");
+                tool.Tick("cbxShuffleClasses");
+                tool.Randomize();
+                Assert.Equal(new[] { "Heal", "Mend" }, WeaponsInLog(tool.Log, "Corin").OrderBy(w => w));
+                Assert.Equal("IID_Heal;IID_Mend", string.Join(";", tool.Row("person", "Pid", "PID_Corin").GetAttribute("Items").Split(';').OrderBy(i => i)));
+            }
         }
 
         [Fact]
@@ -143,8 +170,11 @@ namespace EngageRandomizer.Tests
                 {
                     XmlElement person = tool.Row("person", "Pid", vanilla.GetAttribute("Pid"));
                     List<string> usable = Usable(tool, person.GetAttribute("Jid"));
+                    XmlElement job = tool.Row("job", "Jid", person.GetAttribute("Jid"));
+                    string[] promotions = new[] { job.GetAttribute("HighJob1"), job.GetAttribute("HighJob2") }.Where(p => p != "").ToArray();
                     Assert.Equal(Bits(usable.Take(1)), Int(person, "Aptitude"));
-                    Assert.Equal(Bits(usable.Skip(1)), Int(person, "SubAptitude"));
+                    // The sub-proficiencies are the class's other weapons and those of the promotion it was given.
+                    Assert.Contains(Int(person, "SubAptitude"), promotions.DefaultIfEmpty("").Select(p => Bits((p == "" ? usable : usable.Union(Usable(tool, p))).Skip(1))));
                 }
             }
         }
@@ -246,8 +276,9 @@ namespace EngageRandomizer.Tests
                 XmlElement rowan = tool.Row("person", "Pid", "PID_Rowan"), corin = tool.Row("person", "Pid", "PID_Corin");
                 Assert.Equal(new[] { 55, 15, 5, 1, 5, 1 }, new[] { Int(rowan, "Grow.Str"), Int(rowan, "Grow.Magic"), Int(rowan, "OffsetL.Str"), Int(rowan, "OffsetL.Magic"), Int(rowan, "OffsetH.Str"), Int(rowan, "OffsetH.Magic") });
                 Assert.Equal(new[] { 15, 55, 1, 5 }, new[] { Int(corin, "Grow.Str"), Int(corin, "Grow.Magic"), Int(corin, "OffsetN.Str"), Int(corin, "OffsetN.Magic") });
-                XmlElement fencer = tool.Row("job", "Jid", "JID_Fencer");
+                XmlElement fencer = tool.Row("job", "Jid", "JID_Fencer"), archer = tool.Row("job", "Jid", "JID_Archer");
                 Assert.Equal(new[] { 30, 5, 6, 1 }, new[] { Int(fencer, "DiffGrow.Str"), Int(fencer, "DiffGrow.Magic"), Int(fencer, "Base.Str"), Int(fencer, "Base.Magic") });
+                Assert.Equal(new[] { 35, 28, 2, 4 }, new[] { Int(archer, "DiffGrow.Str"), Int(archer, "DiffGrow.Magic"), Int(archer, "Base.Str"), Int(archer, "Base.Magic") });
             }
         }
 

@@ -40,10 +40,18 @@ namespace EngageRandomizer.Tests
             {
                 string modded = File.ReadAllText(Tool.VanillaFile("item")).Replace("MIID_IronSword", "MIID_ModdedSword");
                 File.WriteAllText(Path.Combine(tool.Folder, "PUT MODDED FILES HERE", "item.xml.bundle"), modded);
+                // A job file with no XML declaration before its root.
+                string job = File.ReadAllText(Tool.VanillaFile("job"));
+                File.WriteAllText(Path.Combine(tool.Folder, "PUT MODDED FILES HERE", "job.xml.bundle"), job.Substring(job.IndexOf("<Book")));
+                // Rowan with the Special weapon type (512) beside the sword.
+                File.WriteAllLines(Path.Combine(tool.Folder, "PUT MODDED FILES HERE", "person.xml.bundle"), File.ReadAllLines(Tool.VanillaFile("person"))
+                    .Select(l => l.Contains("Pid=\"PID_Rowan\"") ? l.Replace(" Aptitude=\"2\"", " Aptitude=\"514\"") : l));
 
                 tool.Randomize();
 
                 Assert.Equal("MIID_ModdedSword", tool.Row("item", "Iid", "IID_IronSword").GetAttribute("Name"));
+                Assert.All(tool.Rows("job"), row => Assert.Equal("11", row.GetAttribute("Flag")));
+                Assert.Equal("514", tool.Row("person", "Pid", "PID_Rowan").GetAttribute("Aptitude"));
             }
         }
 

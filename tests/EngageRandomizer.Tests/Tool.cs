@@ -20,7 +20,8 @@ namespace EngageRandomizer.Tests
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "randomizer-" + Guid.NewGuid().ToString("N"));
         public readonly Form1 Form;
 
-        public Tool()
+        /// <param name="prepare">Edits the copy's folder, such as its assets/ lists, before Form1 reads it.</param>
+        public Tool(Action<string> prepare = null)
         {
             string build = AppDomain.CurrentDomain.BaseDirectory;
             CopyFolder(Path.Combine(build, "assets"), Path.Combine(Folder, "assets"));
@@ -33,6 +34,7 @@ namespace EngageRandomizer.Tests
             if (!path.StartsWith(stubs))
                 Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + path);
             Directory.SetCurrentDirectory(Folder);
+            prepare?.Invoke(Folder);
             Form = new Form1();
             Form.Show();
         }
