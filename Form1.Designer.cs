@@ -1493,7 +1493,7 @@ namespace Engage_Randomizer
             numericDDGdev.Name = "numericDDGdev";
             numericDDGdev.Size = new System.Drawing.Size(61, 22);
             numericDDGdev.TabIndex = 0;
-            numericDDGdev.ValueChanged += numeriWEAPdev_ValueChanged;
+            numericDDGdev.ValueChanged += numericWEAPdev_ValueChanged;
             // 
             // numericAVOdev
             // 
@@ -1504,7 +1504,7 @@ namespace Engage_Randomizer
             numericAVOdev.Name = "numericAVOdev";
             numericAVOdev.Size = new System.Drawing.Size(61, 22);
             numericAVOdev.TabIndex = 0;
-            numericAVOdev.ValueChanged += numeriWEAPdev_ValueChanged;
+            numericAVOdev.ValueChanged += numericWEAPdev_ValueChanged;
             // 
             // numericDDGmin
             // 
@@ -1536,7 +1536,7 @@ namespace Engage_Randomizer
             numericWTdev.Name = "numericWTdev";
             numericWTdev.Size = new System.Drawing.Size(61, 22);
             numericWTdev.TabIndex = 0;
-            numericWTdev.ValueChanged += numeriWEAPdev_ValueChanged;
+            numericWTdev.ValueChanged += numericWEAPdev_ValueChanged;
             // 
             // numericWTmin
             // 
@@ -1558,7 +1558,7 @@ namespace Engage_Randomizer
             numericCRTdev.Name = "numericCRTdev";
             numericCRTdev.Size = new System.Drawing.Size(61, 22);
             numericCRTdev.TabIndex = 0;
-            numericCRTdev.ValueChanged += numeriWEAPdev_ValueChanged;
+            numericCRTdev.ValueChanged += numericWEAPdev_ValueChanged;
             // 
             // numericCRTmin
             // 
@@ -1580,7 +1580,7 @@ namespace Engage_Randomizer
             numericACCdev.Name = "numericACCdev";
             numericACCdev.Size = new System.Drawing.Size(61, 22);
             numericACCdev.TabIndex = 0;
-            numericACCdev.ValueChanged += numeriWEAPdev_ValueChanged;
+            numericACCdev.ValueChanged += numericWEAPdev_ValueChanged;
             // 
             // numericACCmin
             // 
@@ -1603,7 +1603,7 @@ namespace Engage_Randomizer
             numericMTdev.Name = "numericMTdev";
             numericMTdev.Size = new System.Drawing.Size(61, 22);
             numericMTdev.TabIndex = 0;
-            numericMTdev.ValueChanged += numeriWEAPdev_ValueChanged;
+            numericMTdev.ValueChanged += numericWEAPdev_ValueChanged;
             // 
             // numericMTmin
             // 

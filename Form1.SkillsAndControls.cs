@@ -671,7 +671,7 @@ namespace Engage_Randomizer {
                 numericDDGmax.Value = numericDDGmin.Value;
         }
 
-        private void numeriWEAPdev_ValueChanged(object sender, EventArgs e) {
+        private void numericWEAPdev_ValueChanged(object sender, EventArgs e) {
             // A deviation of zero disables that stat's min and max boxes.
             numericMTmin.Enabled = numericMTdev.Value != 0;
             numericMTmax.Enabled = numericMTdev.Value != 0;
@@ -733,10 +733,10 @@ namespace Engage_Randomizer {
         /// <summary>
         /// Handles all four groups at once. Ticking All ticks every category. Unticking All while
         /// every category is ticked resets the group to its own default alone: Person, Class, Sync
-        /// and Engage respectively. temp is read before any box changes.
+        /// and Engage respectively. allTicked is read before any box changes.
         /// </summary>
         private void cbxPersonskill_All_CheckedChanged(object sender, EventArgs e) {
-            bool temp = cbxPersonskill_Bond.Checked & cbxPersonskill_Class.Checked & cbxPersonskill_Enemy.Checked & cbxPersonskill_Engage.Checked & cbxPersonskill_Person.Checked & cbxPersonskill_Sync.Checked;
+            bool allTicked = cbxPersonskill_Bond.Checked & cbxPersonskill_Class.Checked & cbxPersonskill_Enemy.Checked & cbxPersonskill_Engage.Checked & cbxPersonskill_Person.Checked & cbxPersonskill_Sync.Checked;
             if (cbxPersonskill_All.Checked) {
                 cbxPersonskill_Bond.Checked = true;
                 cbxPersonskill_Class.Checked = true;
@@ -745,7 +745,7 @@ namespace Engage_Randomizer {
                 cbxPersonskill_Person.Checked = true;
                 cbxPersonskill_Sync.Checked = true;
             }
-            else if (temp) {
+            else if (allTicked) {
                 cbxPersonskill_Bond.Checked = false;
                 cbxPersonskill_Class.Checked = false;
                 cbxPersonskill_Enemy.Checked = false;
@@ -753,7 +753,7 @@ namespace Engage_Randomizer {
                 cbxPersonskill_Person.Checked = true;
                 cbxPersonskill_Sync.Checked = false;
             }
-            temp = cbxClassskill_Bond.Checked & cbxClassskill_Class.Checked & cbxClassskill_Enemy.Checked & cbxClassskill_Engage.Checked & cbxClassskill_Person.Checked & cbxClassskill_Sync.Checked;
+            allTicked = cbxClassskill_Bond.Checked & cbxClassskill_Class.Checked & cbxClassskill_Enemy.Checked & cbxClassskill_Engage.Checked & cbxClassskill_Person.Checked & cbxClassskill_Sync.Checked;
             if (cbxClassskill_All.Checked) {
                 cbxClassskill_Bond.Checked = true;
                 cbxClassskill_Class.Checked = true;
@@ -762,7 +762,7 @@ namespace Engage_Randomizer {
                 cbxClassskill_Person.Checked = true;
                 cbxClassskill_Sync.Checked = true;
             }
-            else if (temp) {
+            else if (allTicked) {
                 cbxClassskill_Bond.Checked = false;
                 cbxClassskill_Class.Checked = true;
                 cbxClassskill_Enemy.Checked = false;
@@ -770,7 +770,7 @@ namespace Engage_Randomizer {
                 cbxClassskill_Person.Checked = false;
                 cbxClassskill_Sync.Checked = false;
             }
-            temp = cbxSyncskill_Bond.Checked & cbxSyncskill_Class.Checked & cbxSyncskill_Enemy.Checked & cbxSyncskill_Engage.Checked & cbxSyncskill_Person.Checked & cbxSyncskill_Sync.Checked;
+            allTicked = cbxSyncskill_Bond.Checked & cbxSyncskill_Class.Checked & cbxSyncskill_Enemy.Checked & cbxSyncskill_Engage.Checked & cbxSyncskill_Person.Checked & cbxSyncskill_Sync.Checked;
             if (cbxSyncskill_All.Checked) {
                 cbxSyncskill_Bond.Checked = true;
                 cbxSyncskill_Class.Checked = true;
@@ -779,7 +779,7 @@ namespace Engage_Randomizer {
                 cbxSyncskill_Person.Checked = true;
                 cbxSyncskill_Sync.Checked = true;
             }
-            else if (temp) {
+            else if (allTicked) {
                 cbxSyncskill_Bond.Checked = false;
                 cbxSyncskill_Class.Checked = false;
                 cbxSyncskill_Enemy.Checked = false;
@@ -787,7 +787,7 @@ namespace Engage_Randomizer {
                 cbxSyncskill_Person.Checked = false;
                 cbxSyncskill_Sync.Checked = true;
             }
-            temp = cbxEngageskill_Bond.Checked & cbxEngageskill_Class.Checked & cbxEngageskill_Enemy.Checked & cbxEngageskill_Engage.Checked & cbxEngageskill_Person.Checked & cbxEngageskill_Sync.Checked;
+            allTicked = cbxEngageskill_Bond.Checked & cbxEngageskill_Class.Checked & cbxEngageskill_Enemy.Checked & cbxEngageskill_Engage.Checked & cbxEngageskill_Person.Checked & cbxEngageskill_Sync.Checked;
             if (cbxEngageskill_All.Checked) {
                 cbxEngageskill_Bond.Checked = true;
                 cbxEngageskill_Class.Checked = true;
@@ -796,7 +796,7 @@ namespace Engage_Randomizer {
                 cbxEngageskill_Person.Checked = true;
                 cbxEngageskill_Sync.Checked = true;
             }
-            else if (temp) {
+            else if (allTicked) {
                 cbxEngageskill_Bond.Checked = false;
                 cbxEngageskill_Class.Checked = false;
                 cbxEngageskill_Enemy.Checked = false;

@@ -295,24 +295,24 @@ namespace Engage_Randomizer
         {
             string moddir = thisFile + "\\PUT MODDED FILES HERE";
             string tmpdir = assets + "\\temp";
-            string dir1 = assets + "\\ModFiles";
-            string dir2 = assets + "\\VanillaFiles";
+            string modfilesdir = assets + "\\ModFiles";
+            string vanilladir = assets + "\\VanillaFiles";
 
             // Creating files
-            if (!Directory.Exists(dir1))
-                Directory.CreateDirectory(dir1);
+            if (!Directory.Exists(modfilesdir))
+                Directory.CreateDirectory(modfilesdir);
             if (!Directory.Exists(tmpdir))
                 Directory.CreateDirectory(tmpdir);
 
             // These will be considered the vanilla files, which should never change
-            string[] vanillaFiles = getRecursiveFiles(dir2);
+            string[] vanillaFiles = getRecursiveFiles(vanilladir);
             for (int i = 0; i < vanillaFiles.Length; i++)
             {
                 // Setting up variables for easier copying
                 string file = vanillaFiles[i];
-                // Replace swaps every occurrence of dir2 in the path. It relies on dir2 being the
-                // leading part of each file path.
-                string modfile = file.Replace(dir2, dir1);
+                // Replace swaps every occurrence of vanilladir in the path. It relies on vanilladir
+                // being the leading part of each file path.
+                string modfile = file.Replace(vanilladir, modfilesdir);
                 string modDirectory = Path.GetDirectoryName(modfile);
 
                 if (!Directory.Exists(modDirectory))
@@ -332,7 +332,7 @@ namespace Engage_Randomizer
                     string file = editedFiles[i];
                     if (File.Exists(file))
                     {
-                        string savefile = file.Replace(moddir, dir1);
+                        string savefile = file.Replace(moddir, modfilesdir);
                         string savedir = Path.GetDirectoryName(savefile);
                         if (!Directory.Exists(savedir))
                             Directory.CreateDirectory(savedir);
@@ -470,13 +470,13 @@ namespace Engage_Randomizer
             string outdir = thisFile + "\\OUTPUT";
             string modconfig = outdir + "\\Randomizer\\romfs\\Data\\StreamingAssets\\aa\\Switch\\fe_assets_gamedata";
 
-            string dizpolder = modconfig + "\\dispos";
+            string disposfolder = modconfig + "\\dispos";
 
             // If the folder is there, delete it so we can save the files properly next time
             if (Directory.Exists(outdir + "\\Randomizer"))
                 Directory.Delete(outdir + "\\Randomizer", true);
 
-            Directory.CreateDirectory(dizpolder);
+            Directory.CreateDirectory(disposfolder);
 
             // Get the names of all files within the ModFiles folder.
             string[] tmpFiles = getRecursiveFiles(assets + "\\ModFiles");
@@ -847,18 +847,18 @@ namespace Engage_Randomizer
             // First have to check which XMLs have a parent node or not
             XmlDocument xmlm1 = new XmlDocument();
             xmlm1.Load(file1);
-            int ndex1 = 0;
+            int rootIndex1 = 0;
             if (xmlm1.ChildNodes.Count > 1)
-                ndex1 = 1;
-            XmlNode x1 = xmlm1.ChildNodes[ndex1].ChildNodes[0];
+                rootIndex1 = 1;
+            XmlNode x1 = xmlm1.ChildNodes[rootIndex1].ChildNodes[0];
 
             // Load the seocond xml to get the nodes we wanna add to the first one.
             XmlDocument xmlm2 = new XmlDocument();
             xmlm2.Load(file2);
-            int ndex2 = 0;
+            int rootIndex2 = 0;
             if (xmlm2.ChildNodes.Count > 1)
-                ndex2 = 1;
-            XmlNode x2 = xmlm2.ChildNodes[ndex2].ChildNodes[0];
+                rootIndex2 = 1;
+            XmlNode x2 = xmlm2.ChildNodes[rootIndex2].ChildNodes[0];
 
             // If the names of the DepartmentDatas aren't equal, we can't continue combining.
             string n1 = x1.Attributes["Name"].Value;
@@ -888,9 +888,9 @@ namespace Engage_Randomizer
                 if (noduplicates)
                 {
                     // Now lets loop through the whole tree, to see if we have the uniquevalue somewhere
-                    for (int j = 0; j < xmlm1.ChildNodes[ndex1].ChildNodes[0].ChildNodes[1].ChildNodes.Count; j++)
+                    for (int j = 0; j < xmlm1.ChildNodes[rootIndex1].ChildNodes[0].ChildNodes[1].ChildNodes.Count; j++)
                     {
-                        string uniquestart = xmlm1.ChildNodes[ndex1].ChildNodes[0].ChildNodes[1].ChildNodes[j].Attributes[attrin1].Value;
+                        string uniquestart = xmlm1.ChildNodes[rootIndex1].ChildNodes[0].ChildNodes[1].ChildNodes[j].Attributes[attrin1].Value;
                         if (uniquestart == uniquevalue)
                         {
                             canadd = false; // duplicate value found
@@ -903,14 +903,14 @@ namespace Engage_Randomizer
                 {
                     // The xmldata and all its nodes recursively, is allowed to be added, so lets add it.
                     XmlNode import = xmlm1.ImportNode(chld2.ChildNodes[i], true);
-                    xmlm1.ChildNodes[ndex1].ChildNodes[0].ChildNodes[1].AppendChild(import);
+                    xmlm1.ChildNodes[rootIndex1].ChildNodes[0].ChildNodes[1].AppendChild(import);
                 }
             }
             // Lastly we have to change the count number in our first node to account for the added xmldata nodes
-            int newcount = xmlm1.ChildNodes[ndex1].ChildNodes[0].ChildNodes[1].ChildNodes.Count;
+            int newcount = xmlm1.ChildNodes[rootIndex1].ChildNodes[0].ChildNodes[1].ChildNodes.Count;
             // Count must equal the real number of rows after appending. Example: 120 rows plus 5
             // appended gives "120" → "125".
-            xmlm1.ChildNodes[ndex1].ChildNodes[0].Attributes["Count"].Value = newcount.ToString();
+            xmlm1.ChildNodes[rootIndex1].ChildNodes[0].Attributes["Count"].Value = newcount.ToString();
 
             // Saving file, and returning true
             xmlm1.Save(output);
