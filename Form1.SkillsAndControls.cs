@@ -293,30 +293,27 @@ namespace Engage_Randomizer {
         /// the attribute, since the indexer returns null for a missing one.
         /// </summary>
         private int FindCharacter(string PID) {
-            int location = -1;
             for (int i = 0; i < allPersons.Length; i++) {
                 if (allPersons[i].Attributes["Pid"].Value == PID)
                     return i;
             }
-            return location;
+            return -1;
         }
 
         private int FindClass(string JID) {
-            int location = -1;
             for (int i = 0; i < allJobs.Length; i++) {
                 if (allJobs[i].Attributes["Jid"].Value == JID)
                     return i;
             }
-            return location;
+            return -1;
         }
 
         private int FindItem(string IID) {
-            int location = -1;
             for (int i = 0; i < allItems.Length; i++) {
                 if (allItems[i].Attributes["Iid"].Value == IID)
                     return i;
             }
-            return location;
+            return -1;
         }
 
         /// <summary>
@@ -332,21 +329,19 @@ namespace Engage_Randomizer {
         }
 
         private int SearchWeapData(string IID) {
-            int pos = -1;
             for (int i = 0; i < weapons.Length; i++) {
                 if (weapons[i].IID == IID)
                     return i;
             }
-            return pos;
+            return -1;
         }
 
         private int FindEmblem(string GID) {
-            int location = -1;
             for (int i = 0; i < allEmblems.Length; i++) {
                 if (allEmblems[i].Attributes["Gid"].Value == GID)
                     return i;
             }
-            return location;
+            return -1;
         }
 
         /// <summary>

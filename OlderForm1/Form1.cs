@@ -1027,35 +1027,32 @@ namespace Engage_Randomizer
         /// </summary>
         private int FindCharacter(string PID)
         {
-            int index = -1;
             for (int i = 0; i < allPersons.Length; i++)
             {
                 if (allPersons[i].Attributes["Pid"].Value == PID)
                     return i;
             }
-            return index;
+            return -1;
         }
 
         private int FindClass(string JID)
         {
-            int index = -1;
             for (int i = 0; i < allJobs.Length; i++)
             {
                 if (allJobs[i].Attributes["Jid"].Value == JID)
                     return i;
             }
-            return index;
+            return -1;
         }
 
         private int FindItem(string IID)
         {
-            int index = -1;
             for (int i = 0; i < allItems.Length; i++)
             {
                 if (allItems[i].Attributes["Iid"].Value == IID)
                     return i;
             }
-            return index;
+            return -1;
         }
 
         /// <summary>
