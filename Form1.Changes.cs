@@ -1105,7 +1105,7 @@ namespace Engage_Randomizer
             // Lines split on Environment.NewLine, which is "\r\n" on Windows; a file with bare
             // "\n" endings comes back as a single line. Each line needs at least three comma
             // fields: name fragment, kind, and names separated by '|'.
-            skillRestrictions = f.ReadToEnd().Split(new string[] { System.Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            skillRestrictions = f.ReadToEnd().Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             f.Close();
         }
 

@@ -538,7 +538,7 @@ namespace Engage_Randomizer {
 
         //--------------------------Menu Button Controls--------------------------
         private void loadSettingsToolStripMenuItem_Click(object sender, EventArgs e) {
-            openFD.Title = $"Load Randomization Settings";
+            openFD.Title = "Load Randomization Settings";
             openFD.DefaultExt = "ini";
             openFD.InitialDirectory = thisFile + "\\settings";
             openFD.Filter = "Settings Files | *.ini";
@@ -575,7 +575,7 @@ namespace Engage_Randomizer {
         }
 
         private void saveSettingsToolStripMenuItem_Click(object sender, EventArgs e) {
-            saveFD.Title = $"Save Randomization Settings";
+            saveFD.Title = "Save Randomization Settings";
             saveFD.DefaultExt = "ini";
             saveFD.InitialDirectory = thisFile + "\\settings";
             saveFD.Filter = "Settings Files | *.ini";
@@ -593,11 +593,11 @@ namespace Engage_Randomizer {
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e) {
-            System.Diagnostics.Process.Start(thisFile + "\\documentation\\README.htm");
+            Process.Start(thisFile + "\\documentation\\README.htm");
         }
 
         private void discordToolStripMenuItem_Click(object sender, EventArgs e) {
-            System.Diagnostics.Process.Start("https://discord.gg/example");
+            Process.Start("https://discord.gg/example");
         }
 
         //--------------------------Randomizer Event Blocking Control--------------------------

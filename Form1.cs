@@ -55,7 +55,7 @@ namespace Engage_Randomizer
             InitializeComponent();
             txtMain.Text = "Initializing...";
             // Lets the status text paint before the blocking file loads in Initialize.
-            System.Windows.Forms.Application.DoEvents();
+            Application.DoEvents();
             Initialize();
 
             // These hold the arrays loaded at start-up. Each run copies them back into the working
@@ -67,7 +67,7 @@ namespace Engage_Randomizer
             refreshskills = skills;
 
             txtMain.Text = "Welcome to LorraDor's FE Engage Randomizer. Please select desired settings, then click \"Randomize\"";
-            System.Windows.Forms.Application.DoEvents();
+            Application.DoEvents();
         }
 
         private void Initialize()
@@ -807,7 +807,7 @@ namespace Engage_Randomizer
             }
 
             // Output
-            System.IO.File.WriteAllLines(log, lines);
+            File.WriteAllLines(log, lines);
         }
 
         private void EditXMLsforAllClasses()

@@ -100,7 +100,7 @@ namespace Engage_Randomizer
                 // copy.
                 if (File.Exists(inputfile))
                 {
-                    System.IO.File.Copy(inputfile, outputfile, true);
+                    File.Copy(inputfile, outputfile, true);
                 }
             }
         }
@@ -303,7 +303,7 @@ namespace Engage_Randomizer
                 // Only packed bundles go to the output. The unpacked XML and the batch files stay
                 // in ModFiles.
                 if (fi.Extension == ".bundle")
-                    System.IO.File.Copy(allAssetFiles[i], allAssetFiles[i].Replace(assets + @"\ModFiles", mainDirectory), true);
+                    File.Copy(allAssetFiles[i], allAssetFiles[i].Replace(assets + @"\ModFiles", mainDirectory), true);
             }
         }
 
@@ -377,7 +377,7 @@ namespace Engage_Randomizer
             text.Add(sr.ReadToEnd());
             sr.Close();
 
-            System.IO.File.WriteAllLines(outputfile, text);
+            File.WriteAllLines(outputfile, text);
         }
 
         private void CharacterChanges()
