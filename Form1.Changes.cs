@@ -410,13 +410,13 @@ namespace Engage_Randomizer
                 {
                     Weapon weap = weapons[i];
                     string wpn = weap.Weaptype;
-                    string weaponType;
+                    string maxWeaponLevel;
                     // Stone and Cannon have no MaxWeaponLevel attribute read here and are treated
                     // as rank N.
                     if (wpn != "Stone" && wpn != "Cannon")
-                        weaponType = allJobs[cjobInt].Attributes["MaxWeaponLevel" + wpn].Value;
+                        maxWeaponLevel = allJobs[cjobInt].Attributes["MaxWeaponLevel" + wpn].Value;
                     else
-                        weaponType = "N";
+                        maxWeaponLevel = "N";
 
                     int charMWL = 10; //the max weapon level that the class can use
                     int weapRank = 10; //the rank of the weapon
@@ -425,7 +425,7 @@ namespace Engage_Randomizer
                     {
                         // Example: a class max of "C" gives 3 and a weapon rank of "B" gives 2.
                         // Since 2 < 3, the check below drops that weapon.
-                        if (weaponType[0] == weaponranks[j]) charMWL = j;
+                        if (maxWeaponLevel[0] == weaponranks[j]) charMWL = j;
                         if (weap.Rank[0] == weaponranks[j]) weapRank = j;
                         if (charMWL != 10 && weapRank != 10) break;
                     }
@@ -484,7 +484,7 @@ namespace Engage_Randomizer
 
         /// <summary>
         /// growths is the character's own array, so changes take effect in place. Stat order is HP,
-        /// Atk, Skl, Spd, Lck, Def, Mag, Res, matching capArray; this is why index 1 is strength
+        /// Atk, Skl, Spd, Lck, Def, Mag, Res, matching minGrowths; this is why index 1 is strength
         /// and index 6 is magic elsewhere.
         /// </summary>
         private void ModifyCharGrowths()
@@ -494,7 +494,7 @@ namespace Engage_Randomizer
                 int[] growths = characters[i].Growths;
                 if (cbxGrowthRand_Char.Checked)
                 {
-                    NumericUpDown[] capArray = { numericHP, numericATK, numericSKL, numericSPD, numericLCK, numericDEF, numericMAG, numericRES };
+                    NumericUpDown[] minGrowths = { numericHP, numericATK, numericSKL, numericSPD, numericLCK, numericDEF, numericMAG, numericRES };
                     int deviation = (int)numericGrowthDev_Char.Value;
                     int cap = cbxGrowthCap_Char.Checked ? (int)numericGrowthCap_Char.Value : int.MaxValue;
                     for (int j = 0; j < 8; j++)
@@ -502,7 +502,7 @@ namespace Engage_Randomizer
                         int minRange = growths[j] - deviation;
                         // The per-stat controls act as floors. Example: growth 40, deviation 15,
                         // floor 20, cap 50 gives a range of 25 to 50.
-                        if (minRange < (int)capArray[j].Value) minRange = (int)capArray[j].Value;
+                        if (minRange < (int)minGrowths[j].Value) minRange = (int)minGrowths[j].Value;
                         int maxRange = growths[j] + deviation;
                         if (maxRange > cap) maxRange = cap;
                         // If the floor is above the cap, both collapse to the floor, giving
@@ -665,13 +665,13 @@ namespace Engage_Randomizer
                 int[] growths = classes[i].DGrowths;
                 if (cbxGrowthRand_Class.Checked)
                 {
-                    NumericUpDown[] capArray = { numericHPclass, numericAtkClass, numericSklClass, numericSpdClass, numericLckClass, numericDefClass, numericMagClass, numericResClass };
+                    NumericUpDown[] minGrowths = { numericHPclass, numericAtkClass, numericSklClass, numericSpdClass, numericLckClass, numericDefClass, numericMagClass, numericResClass };
                     int deviation = (int)numericGrowthDev_Class.Value;
                     int cap = cbxGrowthCap_Class.Checked ? (int)numericGrowthCap_Class.Value : int.MaxValue;
                     for (int j = 0; j < 8; j++)
                     {
                         int minRange = growths[j] - deviation;
-                        if (minRange < (int)capArray[j].Value) minRange = (int)capArray[j].Value;
+                        if (minRange < (int)minGrowths[j].Value) minRange = (int)minGrowths[j].Value;
                         int maxRange = growths[j] + deviation;
                         if (maxRange > cap) maxRange = cap;
                         if (minRange > maxRange) maxRange = minRange;
@@ -1101,7 +1101,7 @@ namespace Engage_Randomizer
 
         private void LoadSkillRestrictions()
         {
-            StreamReader f = new StreamReader(thisFile + "\\assets\\skillRestrictions.csv");
+            StreamReader f = new StreamReader(thisFolder + "\\assets\\skillRestrictions.csv");
             // Lines split on Environment.NewLine, which is "\r\n" on Windows; a file with bare
             // "\n" endings comes back as a single line. Each line needs at least three comma
             // fields: name fragment, kind, and names separated by '|'.

@@ -540,7 +540,7 @@ namespace Engage_Randomizer {
         private void loadSettingsToolStripMenuItem_Click(object sender, EventArgs e) {
             openFD.Title = "Load Randomization Settings";
             openFD.DefaultExt = "ini";
-            openFD.InitialDirectory = thisFile + "\\settings";
+            openFD.InitialDirectory = thisFolder + "\\settings";
             openFD.Filter = "Settings Files | *.ini";
             if (openFD.ShowDialog() == DialogResult.OK) {
                 try {
@@ -577,7 +577,7 @@ namespace Engage_Randomizer {
         private void saveSettingsToolStripMenuItem_Click(object sender, EventArgs e) {
             saveFD.Title = "Save Randomization Settings";
             saveFD.DefaultExt = "ini";
-            saveFD.InitialDirectory = thisFile + "\\settings";
+            saveFD.InitialDirectory = thisFolder + "\\settings";
             saveFD.Filter = "Settings Files | *.ini";
             if (saveFD.ShowDialog() == DialogResult.OK) {
                 string settingString = SaveSettings();
@@ -593,7 +593,7 @@ namespace Engage_Randomizer {
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e) {
-            Process.Start(thisFile + "\\documentation\\README.htm");
+            Process.Start(thisFolder + "\\documentation\\README.htm");
         }
 
         private void discordToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -842,7 +842,7 @@ namespace Engage_Randomizer {
 
         //--------------------------Test Button--------------------------
         private void btnLoadSettings_Click(object sender, EventArgs e) {
-            StreamReader textFile = new StreamReader(thisFile + "\\testsettings.ini");
+            StreamReader textFile = new StreamReader(thisFolder + "\\testsettings.ini");
             // Unlike the menu load, this reads the whole file, and a missing file throws out of
             // the handler.
             string settingString = textFile.ReadToEnd();

@@ -14,7 +14,7 @@ namespace Engage_Randomizer
         /// Working directory at start-up. Every asset, input and output path is built from it, so
         /// the tool must be started from its own folder.
         /// </summary>
-        private string thisFile;
+        private string thisFolder;
         private string assets;
 
         private XmlDocument personXML;
@@ -74,8 +74,8 @@ namespace Engage_Randomizer
         {
             random = new Random();
 
-            thisFile = Directory.GetCurrentDirectory();
-            assets = thisFile + @"\assets";
+            thisFolder = Directory.GetCurrentDirectory();
+            assets = thisFolder + @"\assets";
 
             LoadFromAssets();
             InitializeFront();
@@ -293,7 +293,7 @@ namespace Engage_Randomizer
 
         private void MoveGamefilesToEditDirectory()
         {
-            string moddir = thisFile + "\\PUT MODDED FILES HERE";
+            string moddir = thisFolder + "\\PUT MODDED FILES HERE";
             string tmpdir = assets + "\\temp";
             string modfilesdir = assets + "\\ModFiles";
             string vanilladir = assets + "\\VanillaFiles";
@@ -467,7 +467,7 @@ namespace Engage_Randomizer
 
         private void SaveOutputFiles()
         {
-            string outdir = thisFile + "\\OUTPUT";
+            string outdir = thisFolder + "\\OUTPUT";
             string modconfig = outdir + "\\Randomizer\\romfs\\Data\\StreamingAssets\\aa\\Switch\\fe_assets_gamedata";
 
             string disposfolder = modconfig + "\\dispos";
@@ -498,7 +498,7 @@ namespace Engage_Randomizer
             Application.DoEvents();
 
             // Overwritten on every run.
-            string log = thisFile + "\\outputlog.htm";
+            string log = thisFolder + "\\outputlog.htm";
             List<String> lines = new List<String>();
 
             // https://www.w3schools.com/howto/howto_js_collapsible.asp for the spoiler button.

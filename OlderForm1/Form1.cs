@@ -68,7 +68,7 @@ namespace Engage_Randomizer
 
         private void MoveGamefilesToEditDirectory()
         {
-            string InputDir = thisFile + @"\PUT MODDED FILES HERE";
+            string InputDir = thisFolder + @"\PUT MODDED FILES HERE";
             string ModfilesDir = assets + @"\ModFiles";
             string VanillafilesDir = assets + @"\VanillaFiles";
 
@@ -289,7 +289,7 @@ namespace Engage_Randomizer
 
         private void SaveOutputFiles()
         {
-            string outputFolder = thisFile + @"\OUTPUT";
+            string outputFolder = thisFolder + @"\OUTPUT";
             string mainDirectory = outputFolder + @"\Randomizer\romfs\Data\StreamingAssets\aa\Switch\fe_assets_gamedata";
             string dispoDirectory = mainDirectory + @"\dispos";
             // Removes the previous output tree so no bundles from an earlier run are left behind.
@@ -312,7 +312,7 @@ namespace Engage_Randomizer
         {
             txtMain.Text = "Creating log";
             System.Windows.Forms.Application.DoEvents();
-            string outputfile = thisFile + @"\outputlog.htm";
+            string outputfile = thisFolder + @"\outputlog.htm";
             List<string> text = new List<string>();
 
             StreamReader sr = new StreamReader(assets + @"\Log\logheader.txt");
