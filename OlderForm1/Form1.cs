@@ -576,14 +576,14 @@ namespace Engage_Randomizer
 
                     for (int j = 0; j < characters[i].UseableWeapons.Count; j++)
                     {
-                        bool isttherealready = false;
+                        bool alreadyThere = false;
                         for (int k = 0; k < characters[i].SubProfs.Count; k++)
                         {
-                            isttherealready = characters[i].SubProfs[k] == characters[i].UseableWeapons[j];
-                            if (isttherealready)
+                            alreadyThere = characters[i].SubProfs[k] == characters[i].UseableWeapons[j];
+                            if (alreadyThere)
                                 break;
                         }
-                        if (!isttherealready)
+                        if (!alreadyThere)
                             characters[i].SubProfs.Add(characters[i].UseableWeapons[j]);
                     }
                 }
@@ -692,7 +692,7 @@ namespace Engage_Randomizer
             {
                 for (int j = 0; j < characters[charIndex].UseableWeapons.Count; j++)
                 {
-                    List<Int32> indexes = new List<int>();
+                    List<int> indexes = new List<int>();
                     for (int k = 0; k < weapons.Length; k++)
                     {
                         Weapon thisWeapon = weapons[k];
@@ -725,7 +725,7 @@ namespace Engage_Randomizer
                 {
                     // Minimum-growth spinners are in stat order HP, STR, SKL, SPD, LCK, DEF, MAG,
                     // RES, matching growth indexes 0 to 7.
-                    System.Windows.Forms.NumericUpDown[] arr = { numericHP, numericATK, numericSKL, numericSPD, numericLCK, numericDEF, numericMAG, numericRES };
+                    System.Windows.Forms.NumericUpDown[] minGrowths = { numericHP, numericATK, numericSKL, numericSPD, numericLCK, numericDEF, numericMAG, numericRES };
                     int dev = (int)numericGrowthDev_Char.Value;
                     // The cap applies only while its checkbox is ticked.
                     int cap = cbxGrowthCap_Char.Checked ? (int)numericGrowthCap_Char.Value : int.MaxValue;
@@ -735,8 +735,8 @@ namespace Engage_Randomizer
                         // 10 to 25. If the minimum is above the cap, max is raised to min and the
                         // growth is fixed at the minimum.
                         int min = growths[j] - dev;
-                        if (min < (int)arr[j].Value)
-                            min = (int)arr[j].Value;
+                        if (min < (int)minGrowths[j].Value)
+                            min = (int)minGrowths[j].Value;
                         int max = growths[j] + dev;
                         if (max > cap)
                             max = cap;
@@ -754,9 +754,9 @@ namespace Engage_Randomizer
                     // so the total growth rises by exactly that amount.
                     for (int j = 0; j < 8; j++)
                         total += growths[j];
-                    int[] trandom = shuffler(total, 8);
+                    int[] shuffled = shuffler(total, 8);
                     for (int j = 0; j < 8; j++)
-                        growths[j] = trandom[j];
+                        growths[j] = shuffled[j];
                 }
                 characters[i].Growths = growths;
             }
@@ -792,9 +792,9 @@ namespace Engage_Randomizer
                     // Clamped because shuffler returns all zeros for a total of 0 or less.
                     if (total < 0)
                         total = 0;
-                    int[] trandom = shuffler(total, 8);
+                    int[] shuffled = shuffler(total, 8);
                     for (int j = 0; j < 8; j++)
-                        bases[j] = trandom[j];
+                        bases[j] = shuffled[j];
                 }
                 //Writing to all 3 types
                 characters[i].NBases = bases;
@@ -913,14 +913,14 @@ namespace Engage_Randomizer
                 //Randomize
                 if (cbxGrowthRand_Class.Checked)
                 {
-                    System.Windows.Forms.NumericUpDown[] arr = { numericHPclass, numericAtkClass, numericSklClass, numericSpdClass, numericLckClass, numericDefClass, numericMagClass, numericResClass };
+                    System.Windows.Forms.NumericUpDown[] minGrowths = { numericHPclass, numericAtkClass, numericSklClass, numericSpdClass, numericLckClass, numericDefClass, numericMagClass, numericResClass };
                     int dev = (int)numericGrowthDev_Class.Value;
                     int cap = cbxGrowthCap_Class.Checked ? (int)numericGrowthCap_Class.Value : int.MaxValue;
                     for (int j = 0; j < 8; j++)
                     {
                         int min = growths[j] - dev;
-                        if (min < (int)arr[j].Value)
-                            min = (int)arr[j].Value;
+                        if (min < (int)minGrowths[j].Value)
+                            min = (int)minGrowths[j].Value;
                         int max = growths[j] + dev;
                         if (max > cap)
                             max = cap;
@@ -936,9 +936,9 @@ namespace Engage_Randomizer
                     int total = (int)numericGrowthShuffle_Class.Value;
                     for (int j = 0; j < 8; j++)
                         total += growths[j];
-                    int[] trandom = shuffler(total, 8);
+                    int[] shuffled = shuffler(total, 8);
                     for (int j = 0; j < 8; j++)
-                        growths[j] = trandom[j];
+                        growths[j] = shuffled[j];
                 }
                 classes[i].DGrowths = growths;
             }
@@ -979,9 +979,9 @@ namespace Engage_Randomizer
                         total += bases[j];
                     if (total < 0)
                         total = 0;
-                    int[] trandom = shuffler(total, 8);
+                    int[] shuffled = shuffler(total, 8);
                     for (int j = 0; j < 8; j++)
-                        bases[j] = trandom[j];
+                        bases[j] = shuffled[j];
                     bases[0] = bases[0] + hp;
                     bases[4] = bases[4] + lck;
                 }
